@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Tao.FreeGlut;
 using System.IO;
 using iTextSharp.text.pdf;
 using iTextSharp.text;

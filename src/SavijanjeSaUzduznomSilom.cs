@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.Resources;
 using System.Windows.Forms;
 using Novacode;
-using OpenGL;
 
 namespace Galvoria
 {
@@ -116,21 +115,10 @@ namespace Galvoria
         /// </summary>
         private static float H, B, L;
         private static string stringGredaIliStup;
-        private static ShaderProgram program;
-        private static VBO<Vector3> greda;
-        private static VBO<Vector2> gredaUV;
-        private static VBO<Vector3> gredaNormale;
-        private static VBO<int> gredaElement;
-        private static Texture teksturaGreda;
 
         private static Stopwatch sat;
         private static float Xkut, Ykut;
 
-        private static BMFont font;
-        private static ShaderProgram fontProgram;
-        private static FontVAO information1;
-        private static FontVAO information2;
-        private static FontVAO information3;
 
         private GroupBox grpbParametri;
         private Label lblTextMPa2;

@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using DocXType;
 using System.Drawing;
-using Word = Microsoft.Office.Interop.Word;
 using System.Diagnostics;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using Tao.OpenGl;
-using Tao.FreeGlut;
 using iTextSharp.text.html;
-using iTextSharp.tool.xml;
 using System.Xml.XPath;
 
 namespace Galvoria

@@ -1,0 +1,52 @@
+namespace Galvoria
+{
+    partial class Izbornik
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lblNaslov = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // lblNaslov
+            // 
+            this.lblNaslov.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.lblNaslov.Location = new System.Drawing.Point(12, 12);
+            this.lblNaslov.Name = "lblNaslov";
+            this.lblNaslov.Size = new System.Drawing.Size(300, 30);
+            this.lblNaslov.Text = "Odaberite proračun";
+            this.lblNaslov.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // Izbornik
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(324, 260);
+            this.Controls.Add(this.lblNaslov);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.Name = "Izbornik";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Galvoria - Izbornik";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Izbornik_FormClosed);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lblNaslov;
+    }
+}

@@ -1,0 +1,72 @@
+using Xunit;
+
+namespace Galvoria.Tests
+{
+    // Bending of a rectangular section: b = 30, h = 60, d = 55, d2 = 5 cm, C30/37 (fcd 20), B500 (fyd 434,78).
+    public class IzracunSavijanjaTests
+    {
+        const double Fyd = 434.78, Es = 200000;
+
+        [Fact]
+        public void GranicniMomentUzimaKsiLimPremaKlasiBetona()
+        {
+            Assert.Equal(456.80, new IzracunArmPrekoDefBetona(55, 30, 20, 35).momentNosivostiMrdLim(), 2);
+            Assert.Equal(373.47, new IzracunArmPrekoDefBetona(55, 30, 20, 40).momentNosivostiMrdLim(), 2);
+        }
+
+        [Fact]
+        public void IznadGranicnogMomentaTrebaTlacnaArmatura()
+        {
+            double miSd = 600 * 1000 / (30 * 55 * 55 * 20.0);
+            var r = new IzracunArmPrekoDefBetona(600, 60, miSd, 55, Fyd, 5, 30, 20, 30, Es).proracunArmaturaBeton();
+            Assert.Equal(30.089, r.Item3, 3);
+            Assert.Equal(6.587, r.Item4, 3);
+        }
+
+        [Fact]
+        public void IspodGranicnogMomentaSamoVlacnaArmatura()
+        {
+            double miSd = 200 * 1000 / (30 * 55 * 55 * 20.0);
+            var r = new IzracunArmPrekoDefBetona(200, 60, miSd, 55, Fyd, 5, 30, 20, 30, Es).proracunArmaturaBeton();
+            Assert.Equal(0, r.Item4);
+            // As1 on the lever arm the strain search settled on
+            Assert.Equal(200 * 1000 / (r.Item1 * Fyd), r.Item3, 6);
+            Assert.InRange(r.Item6, 4, 20);
+        }
+
+        [Fact]
+        public void VlacnaUzduznaSilaPovecavaAs1()
+        {
+            // Med = 200 kNm with Ned = 100 kN (tension): Meds = 200 - 100·(0,55 - 0,30) = 175
+            double miSd = 175 * 1000 / (30 * 55 * 55 * 20.0);
+            var s = new IzracunArmPrekoDefBetona(200, miSd, 60, 55, Fyd, 5, 30, 20, 30, Es, 100).proracunArmaturaBeton();
+            Assert.Equal(175 * 1000 / (s.Item1 * Fyd) + 100 / (Fyd / 10), s.Item3, 6);
+        }
+
+        [Fact]
+        public void DeformacijaCelikaPrekoMaxMiSdDajeTlacnuArmaturu()
+        {
+            double miSd = 600 * 1000 / (30 * 55 * 55 * 20.0);
+            var r = new IzracunArmPrekoDefCelika(600, 60, 0.252, miSd, 10, 55, 5, 30, Fyd, Es, 20).proracunArmaturaCelik();
+            Assert.Equal(3.5, r.Item3);
+            Assert.Equal(3.5 / 13.5, r.Item6, 6);
+            Assert.True(r.Item5 > 0);
+
+            double miSdMali = 200 * 1000 / (30 * 55 * 55 * 20.0);
+            var m = new IzracunArmPrekoDefCelika(200, 60, 0.252, miSdMali, 10, 55, 5, 30, Fyd, Es, 20).proracunArmaturaCelik();
+            Assert.Equal(0, m.Item5);
+            Assert.InRange(m.Item3, 0.01, 3.5);
+            Assert.Equal(200 * 1000 / (m.Item1 * Fyd), m.Item4, 6);
+        }
+
+        [Fact]
+        public void TPresjekSTlacnomZonomUPojasuRacunaKaoPravokutnik()
+        {
+            // beff = 100, bw = 30, hf = 15, h = 60, d = 55; Med = 300 kNm keeps x inside the flange
+            double miSd = 300 * 1000 / (100 * 55 * 55 * 20.0);
+            var r = new TpresjekIzracunArmature(300, 0, 60, 15, 30, 100, 5, 5, 20, Fyd, 30, miSd, 55, 10, 0.252).proracunArmaturaCelik();
+            Assert.True(r.Item2 < 15);
+            Assert.Equal(300 * 1000 / (r.Item1 * Fyd), r.Item4, 6);
+        }
+    }
+}
