@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DocumentFormat.OpenXml.Packaging;
+
+namespace Galvoria.Tests
+{
+    /// <summary>
+    /// Answers the modal dialogs that a handler opens: a timer on the UI thread takes the topmost
+    /// modal form and gives it to the next answer in line. Message boxes with no answer waiting
+    /// are recorded in Poruke and closed (Cancel).
+    /// </summary>
+    public sealed class Dijalozi : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+        private readonly Queue<Func<Form, bool>> odgovori;
+        public readonly List<string> Poruke = new List<string>();
+
+        public Dijalozi(params Func<Form, bool>[] odgovori)
+        {
+            this.odgovori = new Queue<Func<Form, bool>>(odgovori);
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
+                if (f == null) return;
+                if (f.GetType().Name == "MessageBoxForm")
+                    Poruke.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                if (this.odgovori.Count > 0 && this.odgovori.Peek()(f))
+                    this.odgovori.Dequeue();
+                else if (f.GetType().Name == "MessageBoxForm")
+                    f.Close();
+            };
+            timer.Start();
+        }
+
+        public int Preostalo => odgovori.Count;
+
+        /// <summary>Types the path into a save or open dialog and accepts it.</summary>
+        public static Func<Form, bool> Datoteka(string putanja) => f =>
+        {
+            if (f.GetType().FullName != "System.Windows.Forms.CommonDialog+DialogForm") return false;
+            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && !(c.GetType().Name == "DirComboBox")).Text = putanja;
+            f.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            return true;
+        };
+
+        /// <summary>Clicks the button with this text on a message box.</summary>
+        public static Func<Form, bool> Gumb(string tekst) => f =>
+        {
+            Button b = f.Controls.OfType<Button>().FirstOrDefault(x => x.Text == tekst);
+            b?.PerformClick();
+            return b != null;
+        };
+
+        /// <summary>Runs an action on the first modal form of this type, which must close it.</summary>
+        public static Func<Form, bool> Forma<T>(Action<T> radnja) where T : Form => f =>
+        {
+            if (!(f is T t)) return false;
+            radnja(t);
+            return true;
+        };
+
+        public void Dispose() => timer.Dispose();
+
+        public static string NovaDatoteka(string nastavak) =>
+            Path.Combine(Path.GetTempPath(), "galvoria-" + Guid.NewGuid().ToString("N") + nastavak);
+
+        /// <summary>The text of the saved document's body, its tables, pictures and footer.</summary>
+        public static (string tekst, int tablica, int slika, string podnozje) ProcitajDocx(string putanja)
+        {
+            using (var d = WordprocessingDocument.Open(putanja, false))
+            {
+                var tijelo = d.MainDocumentPart.Document.Body;
+                return (tijelo.InnerText,
+                    tijelo.Descendants<DocumentFormat.OpenXml.Wordprocessing.Table>().Count(),
+                    tijelo.Descendants<DocumentFormat.OpenXml.Drawing.Blip>().Count(),
+                    string.Concat(d.MainDocumentPart.FooterParts.Select(p => p.Footer.InnerText)));
+            }
+        }
+    }
+}
