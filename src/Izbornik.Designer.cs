@@ -18,6 +18,7 @@ namespace Galvoria
         private void InitializeComponent()
         {
             this.lblNaslov = new System.Windows.Forms.Label();
+            this.btnTPresjek = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lblNaslov
@@ -29,12 +30,24 @@ namespace Galvoria
             this.lblNaslov.Text = "Odaberite proračun";
             this.lblNaslov.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
+            // btnTPresjek
+            // 
+            this.btnTPresjek.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnTPresjek.Location = new System.Drawing.Point(62, 132);
+            this.btnTPresjek.Name = "btnTPresjek";
+            this.btnTPresjek.Size = new System.Drawing.Size(200, 36);
+            this.btnTPresjek.TabIndex = 3;
+            this.btnTPresjek.Text = "T presjek";
+            this.btnTPresjek.UseVisualStyleBackColor = true;
+            this.btnTPresjek.Click += new System.EventHandler(this.btnTPresjek_Click);
+            // 
             // Izbornik
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(324, 260);
             this.Controls.Add(this.lblNaslov);
+            this.Controls.Add(this.btnTPresjek);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "Izbornik";
@@ -48,5 +61,6 @@ namespace Galvoria
         #endregion
 
         private System.Windows.Forms.Label lblNaslov;
+        private System.Windows.Forms.Button btnTPresjek;
     }
 }

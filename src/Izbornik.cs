@@ -10,6 +10,11 @@ namespace Galvoria
             InitializeComponent();
         }
 
+        private void btnTPresjek_Click(object sender, System.EventArgs e)
+        {
+            otvoriModul(new SavijanjeTPresjeka());
+        }
+
         private void otvoriModul(Form modul)
         {
             modul.Show();

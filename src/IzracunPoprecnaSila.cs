@@ -157,7 +157,7 @@ namespace Galvoria
         {
             koefArmUzdArmRoL = racunskiAs / povrsinaPresjekaAc;
 
-            if (koefArmUzdArmRoL < 2)
+            if (koefArmUzdArmRoL < 0.02)
             {
                 return koefArmUzdArmRoL;
             }
@@ -191,8 +191,8 @@ namespace Galvoria
         //KoefNi
         private double M_koefNiMin()
         {
-            // Minimum shear stress; e.g. k 2 and Fck 25 give 0.0035*2.83*5, about 0.0495.
-            koefNiMin = 0.0035 * Math.Pow(koefK, 1.5) * Math.Pow(cvrstocaBetonaFck, 0.5);
+            // Minimum shear stress; e.g. k 2 and Fck 25 give 0.035*2.83*5, about 0.495.
+            koefNiMin = 0.035 * Math.Pow(koefK, 1.5) * Math.Pow(cvrstocaBetonaFck, 0.5);
 
             return koefNiMin;
         }

@@ -83,7 +83,7 @@ namespace Galvoria
         {
             // Uncracked inertia: gross rectangle plus (alfa - 1) times each steel area times its
             // squared distance from mid-height.
-            momentTromostiStanje1 = ((sirinaPresjekaB * Math.Pow(visinaPresjekaH, 3)) /12 + (koefAlfaEl - 1) * (usvojeniAs1 * Math.Pow(visinaPresjekaH / 2 - tezisteTlacneZoneD2, 2) + usvojeniAs2 * Math.Pow(visinaPresjekaH / 2 - tezisteVlacneZoneD1, 2)));
+            momentTromostiStanje1 = ((sirinaPresjekaB * Math.Pow(visinaPresjekaH, 3)) /12 + (koefAlfaEl - 1) * (usvojeniAs1 * Math.Pow(visinaPresjekaH / 2 - tezisteVlacneZoneD1, 2) + usvojeniAs2 * Math.Pow(visinaPresjekaH / 2 - tezisteTlacneZoneD2, 2)));
             // Also stores momentTromostiStanje1, which M_zakSkupljanjeR1 reads later. The 100 and
             // 0.1 factors are unit scaling applied the same way in both states.
             zakOptIPuzanjeR1 = (momentSavijanjaMed * 100) / (modulElasBetonEceff * momentTromostiStanje1*0.1);
@@ -125,7 +125,7 @@ namespace Galvoria
         }
         private double M_koefRm()
         {
-            koefRm = koefZeta * zakOptIPuzanjeR1 + (1 - koefZeta) * zakOptIPuzanjeR2;
+            koefRm = koefZeta * zakOptIPuzanjeR2 + (1 - koefZeta) * zakOptIPuzanjeR1;
             return koefRm;
         }
  
@@ -147,7 +147,7 @@ namespace Galvoria
         {
             // Interpolated like koefRm, so it must run after M_koefZeta and both shrinkage
             // curvatures.
-            koefRcsm = koefZeta*zakSkupljanjeR1+(1-koefZeta)*zakSkupljanjeR2;
+            koefRcsm = koefZeta*zakSkupljanjeR2+(1-koefZeta)*zakSkupljanjeR1;
             return koefRcsm;
         }
     }

@@ -534,7 +534,7 @@ namespace Galvoria
         private void lblToolTipTextK1_MouseHover(object sender, EventArgs e)
         {
             ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(lblToolTipTextK1,"0.8 - Rebrasta armatura ; 0.4 - Glatka armatura");
+            toolTip.SetToolTip(lblToolTipTextK1,"0.8 - Rebrasta armatura ; 1.6 - Glatka armatura");
         }
         private void lblToolTipTextK2_MouseHover(object sender, EventArgs e)
         {

@@ -394,11 +394,11 @@ namespace Galvoria
 
                             if (sirinaPojasaBeff > 5 * sirinaPresjekaBw && visinaPojasaHf <= 0.286 * statVisinaPresjekaD)
                             {
-                                // This is the flange force Meds·100/(d − hf/2) spread over
-                                // beff·hf. Example: Meds = 175, d = 55, hf = 10, beff = 100 gives
-                                // 17500/50 = 350, then 350/100/10 = 0,35. That value is compared
-                                // with 0,85·fcd, which is 17 for fcd = 20.
-                                srednjeNaprezanjeSigmaCd = momentSavijanjaMeds * 100 / (statVisinaPresjekaD - (visinaPojasaHf / 2)) / sirinaPojasaBeff / visinaPojasaHf;
+                                // This is the flange force Meds·1000/(d − hf/2) spread over
+                                // beff·hf, in MPa. Example: Meds = 175, d = 55, hf = 10, beff = 100
+                                // gives 175000/50 = 3500, then 3500/100/10 = 3,5 MPa. That value is
+                                // compared with 0,85·fcd, which is 17 for fcd = 20.
+                                srednjeNaprezanjeSigmaCd = momentSavijanjaMeds * 1000 / (statVisinaPresjekaD - (visinaPojasaHf / 2)) / sirinaPojasaBeff / visinaPojasaHf;
 
                                 // When the check passes, As1 = Meds·1000/(d − hf/2)/fyd in cm²,
                                 // with the lever arm taken as d − hf/2. Example:
@@ -407,6 +407,7 @@ namespace Galvoria
                                 {
                                     //Potrebna armatura vlačne zone u cm2
                                     racunskiAs1 = momentSavijanjaMeds * 1000 / (statVisinaPresjekaD - visinaPojasaHf / 2) / cvrstocaCelikaFyd;
+                                    zKrakSila = statVisinaPresjekaD - visinaPojasaHf / 2;
                                     //Ovisnosti
                                     lblTextPojedProrac.Show();
                                     lblPojedProrac.Text = "Potrebna armatura vlačne zone As1: " + racunskiAs1.ToString("F2") + " cm2";

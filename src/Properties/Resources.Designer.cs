@@ -50,5 +50,9 @@ namespace Galvoria.Properties {
         internal static System.Drawing.Bitmap help {
             get { return (System.Drawing.Bitmap)ResourceManager.GetObject("help"); }
         }
+
+        internal static System.Drawing.Bitmap slikaKoeficijentK {
+            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("slikaKoeficijentK"); }
+        }
     }
 }

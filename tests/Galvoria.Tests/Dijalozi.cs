@@ -16,22 +16,46 @@ namespace Galvoria.Tests
     public sealed class Dijalozi : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 100 };
-        private readonly Queue<Func<Form, bool>> odgovori;
+        private readonly List<Func<Form, bool>> odgovori;
+        private readonly Dictionary<Form, DateTime> otvorene = new Dictionary<Form, DateTime>();
         public readonly List<string> Poruke = new List<string>();
 
         public Dijalozi(params Func<Form, bool>[] odgovori)
         {
-            this.odgovori = new Queue<Func<Form, bool>>(odgovori);
+            this.odgovori = odgovori.ToList();
             timer.Tick += (s, e) =>
             {
                 Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible);
                 if (f == null) return;
-                if (f.GetType().Name == "MessageBoxForm")
-                    Poruke.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                if (this.odgovori.Count > 0 && this.odgovori.Peek()(f))
-                    this.odgovori.Dequeue();
-                else if (f.GetType().Name == "MessageBoxForm")
+                if (!otvorene.ContainsKey(f)) otvorene[f] = DateTime.Now;
+                // A dialog that no answer closes is closed after 10 s, so a broken job fails instead of hanging
+                if (DateTime.Now - otvorene[f] > TimeSpan.FromSeconds(10))
+                {
+                    Poruke.Add("Zatvoreno: " + f.Text);
                     f.Close();
+                    return;
+                }
+                if (f.Tag as string == "u obradi") return;
+                bool poruka = f.GetType().Name == "MessageBoxForm";
+                if (poruka)
+                    Poruke.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                // The answer leaves the line before it runs, and runs outside the tick (Mono does not
+                // re-enter a timer), so a dialog it opens meets the next answer
+                Func<Form, bool> odgovor = this.odgovori.FirstOrDefault();
+                if (odgovor != null)
+                    this.odgovori.RemoveAt(0);
+                f.Tag = "u obradi";
+                f.BeginInvoke((Action)(() =>
+                {
+                    if (odgovor == null || !odgovor(f))
+                    {
+                        if (odgovor != null)
+                            this.odgovori.Insert(0, odgovor);
+                        if (poruka)
+                            f.Close();
+                    }
+                    if (!f.IsDisposed) f.Tag = null;
+                }));
             };
             timer.Start();
         }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -5,6 +6,21 @@ namespace Galvoria.Tests
 {
     public class IzbornikTests
     {
+        private static void OtvoriModul<T>(string gumb) where T : Form
+        {
+            using (var izb = new Izbornik())
+            {
+                izb.Show();
+                Pomoc.Klik(izb, gumb);
+                Assert.False(izb.Visible);
+                T modul = Application.OpenForms.OfType<T>().Single(m => m.Visible);
+                modul.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TPresjekIzIzbornika() => OtvoriModul<SavijanjeTPresjeka>("btnTPresjek");
+
         [Fact]
         public void IzbornikSeOtvara()
         {

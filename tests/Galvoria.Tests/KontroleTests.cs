@@ -39,6 +39,22 @@ namespace Galvoria.Tests
         }
 
         [Fact]
+        public void ProgibNeraspucaliPresjekIInterpolacijaZeta()
+        {
+            // d1 = 6, d2 = 4, no shrinkage: As1 acts at h/2 − d1, As2 at h/2 − d2
+            KlasaKontrolaProgiba p(double m) => new KlasaKontrolaProgiba(m, 30, 60, 54, 6, 4, 48, 10.05, 2.26, 200000, 33000, 2.9, 0.104, 600, 2, 0.5, 0);
+            double alfa = 200000 / 11000.0;
+            double i1 = 30 * 60.0 * 60 * 60 / 12 + (alfa - 1) * (10.05 * 24 * 24 + 2.26 * 26 * 26);
+            var neraspucan = p(40).vratiVrijednostiProgiba();
+            Assert.Equal(40 * 100 / (11000 * i1 * 0.1), neraspucan.Item1, 12);
+            // below Mcr (ζ = 0) only the uncracked curvature counts
+            Assert.Equal(0.104 * 600 * 600 * neraspucan.Item1, neraspucan.Item7, 9);
+            // cracked: 1/r = ζ·(1/r)II + (1 − ζ)·(1/r)I
+            var r = p(150).vratiVrijednostiProgiba();
+            Assert.Equal(0.104 * 600 * 600 * (r.Item6 * r.Item2 + (1 - r.Item6) * r.Item1), r.Item7, 9);
+        }
+
+        [Fact]
         public void PoprecnaSilaBezArmatureUzimaVeciVrdc()
         {
             Pomoc.HrKultura();
@@ -49,8 +65,23 @@ namespace Galvoria.Tests
             Assert.Equal(System.Math.Max(r2.Item2, r2.Item3), r.Item1);
             Assert.Equal(1 + System.Math.Sqrt(200 / 550.0), r.Item4, 9);
             Assert.Equal(0.12, r.Item3, 9);
+            // νmin = 0,035·k^(3/2)·fck^(1/2) and VRdc ≥ νmin·b·d
+            Assert.Equal(0.035 * System.Math.Pow(r.Item4, 1.5) * System.Math.Sqrt(30), r2.Item1, 12);
+            Assert.Equal(r2.Item1 * 30 * 55 / 10, r2.Item3, 9);
             // k is limited to 2 for d below 20 cm
             Assert.Equal(2, new IzracunPoprecnaSila(15, 30, 2, 30, 0).provjeraPoprecneSile1().Item4);
+        }
+
+        [Fact]
+        public void KoeficijentArmiranjaOgranicenNa2Posto()
+        {
+            // As = 40 cm² on 30·55 is 2,4 %: warned and taken as 2 %
+            using (var d = new Dijalozi())
+            {
+                Assert.Equal(0.02, new IzracunPoprecnaSila(55, 30, 40, 30, 0).provjeraPoprecneSile1().Item5);
+                Assert.Equal(new[] { "Warning: Armatura je veca od 2% povrsine presjeka. Koeficijent armiranja uzduznom armaturom usvojen 0.02 (2.0%)" }, d.Poruke);
+            }
+            Assert.Equal(30 / 1650.0, new IzracunPoprecnaSila(55, 30, 30, 30, 0).provjeraPoprecneSile1().Item5, 12);
         }
 
         [Fact]

@@ -8,8 +8,6 @@ namespace Galvoria.Tests
     {
         public PoprecnaSilaTests() => Pomoc.HrKultura();
 
-        private static void Upisi(Form f, string ime, string tekst) => f.Controls.Find(ime, true)[0].Text = tekst;
-
         // d = 55, b = 30, As = 10,05, Ned = 0, d1 = 5, C30/37, B 500B; VEd = 200 kN needs computed stirrups
         [Fact]
         public void RacunskaPoprecnaArmaturaIWordIzvoz()
@@ -19,15 +17,15 @@ namespace Galvoria.Tests
             using (var d = new Dijalozi(Dijalozi.Datoteka(putanja)))
             {
                 f.Show();
-                Upisi(f, "txtPoprecnaSilaVed", "200");
+                Pomoc.Upisi(f, "txtPoprecnaSilaVed", "200");
                 Pomoc.Pozovi(f, "btnProvjeraPoprecneSile_Click");
-                Upisi(f, "txtReznostSpona", "2");
-                Upisi(f, "txtNagibDijagonala", "45");
+                Pomoc.Upisi(f, "txtReznostSpona", "2");
+                Pomoc.Upisi(f, "txtNagibDijagonala", "45");
                 ((ComboBox)f.Controls.Find("cbPovPopArm", true)[0]).SelectedItem = "8";
                 Pomoc.Pozovi(f, "btnUdaljenostPopArm_Click");
                 // s ≤ Asw/VEd·z·fywd·m·cotθ = 0,503/200·49,5·434,78·2/10
                 Assert.Equal("s  ≤  10,8 cm", f.Controls.Find("lblRezultatS", true)[0].Text);
-                Upisi(f, "txtUsvojenRazmakVilica", "10");
+                Pomoc.Upisi(f, "txtUsvojenRazmakVilica", "10");
                 Pomoc.Pozovi(f, "btnAzurirajPopArm_Click");
                 Assert.Equal("Φ8/10 - Reznost vilica (2)", f.Controls.Find("lblUsvojenaPopArm", true)[0].Text);
                 Assert.Empty(d.Poruke);
