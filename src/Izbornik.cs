@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Galvoria
@@ -10,7 +11,7 @@ namespace Galvoria
             InitializeComponent();
         }
 
-        private void btnTPresjek_Click(object sender, System.EventArgs e)
+        private void btnTPresjek_Click(object sender, EventArgs e)
         {
             otvoriModul(new SavijanjeTPresjeka());
         }
@@ -22,12 +23,13 @@ namespace Galvoria
         }
 
         /// <summary>
-        /// The modules hide the menu and show a new one when they go back, so the first menu
-        /// stays hidden: closing any menu ends the program.
+        /// The modules hide themselves and the menu and show a new menu when they go back, so
+        /// hidden windows stay behind: closing any menu ends the whole process, as the modules'
+        /// confirmed exit does.
         /// </summary>
         private void Izbornik_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Application.Exit();
+            Environment.Exit(0);
         }
     }
 }

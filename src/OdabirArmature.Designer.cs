@@ -24,23 +24,20 @@ namespace Galvoria
             this.lblTextPromjer = new System.Windows.Forms.Label();
             this.lblTextPovrsina = new System.Windows.Forms.Label();
             this.lblTextAs1 = new System.Windows.Forms.Label();
-            this.nudSipkeAs1 = new System.Windows.Forms.NumericUpDown();
+            this.cbSipkeAs1 = new System.Windows.Forms.ComboBox();
             this.cbPromjerAs1 = new System.Windows.Forms.ComboBox();
             this.lblOdabranAs1 = new System.Windows.Forms.Label();
             this.lblTextAs2 = new System.Windows.Forms.Label();
-            this.nudSipkeAs2 = new System.Windows.Forms.NumericUpDown();
+            this.cbSipkeAs2 = new System.Windows.Forms.ComboBox();
             this.cbPromjerAs2 = new System.Windows.Forms.ComboBox();
             this.lblOdabranAs2 = new System.Windows.Forms.Label();
             this.lblTextAscon = new System.Windows.Forms.Label();
-            this.nudSipkeAscon = new System.Windows.Forms.NumericUpDown();
+            this.cbSipkeAscon = new System.Windows.Forms.ComboBox();
             this.cbPromjerAscon = new System.Windows.Forms.ComboBox();
             this.lblOdabranAscon = new System.Windows.Forms.Label();
             this.btnPrihvati = new System.Windows.Forms.Button();
             this.btnOdustani = new System.Windows.Forms.Button();
             this.grpbOdabir.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nudSipkeAs1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudSipkeAs2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudSipkeAscon)).BeginInit();
             this.SuspendLayout();
             // 
             // grpbOdabir
@@ -51,15 +48,15 @@ namespace Galvoria
             this.grpbOdabir.Controls.Add(this.lblTextPromjer);
             this.grpbOdabir.Controls.Add(this.lblTextPovrsina);
             this.grpbOdabir.Controls.Add(this.lblTextAs1);
-            this.grpbOdabir.Controls.Add(this.nudSipkeAs1);
+            this.grpbOdabir.Controls.Add(this.cbSipkeAs1);
             this.grpbOdabir.Controls.Add(this.cbPromjerAs1);
             this.grpbOdabir.Controls.Add(this.lblOdabranAs1);
             this.grpbOdabir.Controls.Add(this.lblTextAs2);
-            this.grpbOdabir.Controls.Add(this.nudSipkeAs2);
+            this.grpbOdabir.Controls.Add(this.cbSipkeAs2);
             this.grpbOdabir.Controls.Add(this.cbPromjerAs2);
             this.grpbOdabir.Controls.Add(this.lblOdabranAs2);
             this.grpbOdabir.Controls.Add(this.lblTextAscon);
-            this.grpbOdabir.Controls.Add(this.nudSipkeAscon);
+            this.grpbOdabir.Controls.Add(this.cbSipkeAscon);
             this.grpbOdabir.Controls.Add(this.cbPromjerAscon);
             this.grpbOdabir.Controls.Add(this.lblOdabranAscon);
             this.grpbOdabir.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
@@ -124,14 +121,47 @@ namespace Galvoria
             this.lblTextAs1.TabIndex = 10;
             this.lblTextAs1.Text = "Vlačna armatura - As1";
             // 
-            // nudSipkeAs1
+            // cbSipkeAs1
             // 
-            this.nudSipkeAs1.Location = new System.Drawing.Point(230, 110);
-            this.nudSipkeAs1.Maximum = new decimal(new int[] { 50, 0, 0, 0 });
-            this.nudSipkeAs1.Name = "nudSipkeAs1";
-            this.nudSipkeAs1.Size = new System.Drawing.Size(70, 23);
-            this.nudSipkeAs1.TabIndex = 11;
-            this.nudSipkeAs1.ValueChanged += new System.EventHandler(this.odabir_Changed);
+            this.cbSipkeAs1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSipkeAs1.FormattingEnabled = true;
+            this.cbSipkeAs1.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15",
+            "16",
+            "17",
+            "18",
+            "19",
+            "20",
+            "21",
+            "22",
+            "23",
+            "24",
+            "25",
+            "26",
+            "27",
+            "28",
+            "29",
+            "30"});
+            this.cbSipkeAs1.Location = new System.Drawing.Point(230, 110);
+            this.cbSipkeAs1.Name = "cbSipkeAs1";
+            this.cbSipkeAs1.Size = new System.Drawing.Size(70, 24);
+            this.cbSipkeAs1.TabIndex = 11;
+            this.cbSipkeAs1.SelectedIndexChanged += new System.EventHandler(this.odabir_Changed);
             // 
             // cbPromjerAs1
             // 
@@ -174,14 +204,47 @@ namespace Galvoria
             this.lblTextAs2.TabIndex = 14;
             this.lblTextAs2.Text = "Tlačna armatura - As2";
             // 
-            // nudSipkeAs2
+            // cbSipkeAs2
             // 
-            this.nudSipkeAs2.Location = new System.Drawing.Point(230, 144);
-            this.nudSipkeAs2.Maximum = new decimal(new int[] { 50, 0, 0, 0 });
-            this.nudSipkeAs2.Name = "nudSipkeAs2";
-            this.nudSipkeAs2.Size = new System.Drawing.Size(70, 23);
-            this.nudSipkeAs2.TabIndex = 15;
-            this.nudSipkeAs2.ValueChanged += new System.EventHandler(this.odabir_Changed);
+            this.cbSipkeAs2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSipkeAs2.FormattingEnabled = true;
+            this.cbSipkeAs2.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15",
+            "16",
+            "17",
+            "18",
+            "19",
+            "20",
+            "21",
+            "22",
+            "23",
+            "24",
+            "25",
+            "26",
+            "27",
+            "28",
+            "29",
+            "30"});
+            this.cbSipkeAs2.Location = new System.Drawing.Point(230, 144);
+            this.cbSipkeAs2.Name = "cbSipkeAs2";
+            this.cbSipkeAs2.Size = new System.Drawing.Size(70, 24);
+            this.cbSipkeAs2.TabIndex = 15;
+            this.cbSipkeAs2.SelectedIndexChanged += new System.EventHandler(this.odabir_Changed);
             // 
             // cbPromjerAs2
             // 
@@ -224,14 +287,47 @@ namespace Galvoria
             this.lblTextAscon.TabIndex = 18;
             this.lblTextAscon.Text = "Konstruktivna armatura - Ascon";
             // 
-            // nudSipkeAscon
+            // cbSipkeAscon
             // 
-            this.nudSipkeAscon.Location = new System.Drawing.Point(230, 178);
-            this.nudSipkeAscon.Maximum = new decimal(new int[] { 50, 0, 0, 0 });
-            this.nudSipkeAscon.Name = "nudSipkeAscon";
-            this.nudSipkeAscon.Size = new System.Drawing.Size(70, 23);
-            this.nudSipkeAscon.TabIndex = 19;
-            this.nudSipkeAscon.ValueChanged += new System.EventHandler(this.odabir_Changed);
+            this.cbSipkeAscon.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSipkeAscon.FormattingEnabled = true;
+            this.cbSipkeAscon.Items.AddRange(new object[] {
+            "0",
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15",
+            "16",
+            "17",
+            "18",
+            "19",
+            "20",
+            "21",
+            "22",
+            "23",
+            "24",
+            "25",
+            "26",
+            "27",
+            "28",
+            "29",
+            "30"});
+            this.cbSipkeAscon.Location = new System.Drawing.Point(230, 178);
+            this.cbSipkeAscon.Name = "cbSipkeAscon";
+            this.cbSipkeAscon.Size = new System.Drawing.Size(70, 24);
+            this.cbSipkeAscon.TabIndex = 19;
+            this.cbSipkeAscon.SelectedIndexChanged += new System.EventHandler(this.odabir_Changed);
             // 
             // cbPromjerAscon
             // 
@@ -305,9 +401,6 @@ namespace Galvoria
             this.Text = "Galvoria - Odabir armature";
             this.grpbOdabir.ResumeLayout(false);
             this.grpbOdabir.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nudSipkeAs1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudSipkeAs2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudSipkeAscon)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -321,15 +414,15 @@ namespace Galvoria
         private System.Windows.Forms.Label lblTextPromjer;
         private System.Windows.Forms.Label lblTextPovrsina;
         private System.Windows.Forms.Label lblTextAs1;
-        private System.Windows.Forms.NumericUpDown nudSipkeAs1;
+        private System.Windows.Forms.ComboBox cbSipkeAs1;
         private System.Windows.Forms.ComboBox cbPromjerAs1;
         private System.Windows.Forms.Label lblOdabranAs1;
         private System.Windows.Forms.Label lblTextAs2;
-        private System.Windows.Forms.NumericUpDown nudSipkeAs2;
+        private System.Windows.Forms.ComboBox cbSipkeAs2;
         private System.Windows.Forms.ComboBox cbPromjerAs2;
         private System.Windows.Forms.Label lblOdabranAs2;
         private System.Windows.Forms.Label lblTextAscon;
-        private System.Windows.Forms.NumericUpDown nudSipkeAscon;
+        private System.Windows.Forms.ComboBox cbSipkeAscon;
         private System.Windows.Forms.ComboBox cbPromjerAscon;
         private System.Windows.Forms.Label lblOdabranAscon;
         private System.Windows.Forms.Button btnPrihvati;

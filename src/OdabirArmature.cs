@@ -6,14 +6,14 @@ namespace Galvoria
     // Forma za odabir armature: broj i promjer šipki vlačne (As1), tlačne (As2) i konstruktivne (Ascon) armature
     public partial class OdabirArmature : Form
     {
-        private readonly NumericUpDown[] sipke;
+        private readonly ComboBox[] sipke;
         private readonly ComboBox[] promjeri;
         private readonly Label[] povrsine;
 
         public OdabirArmature(double racunskiAs1, double racunskiAs2)
         {
             InitializeComponent();
-            sipke = new[] { nudSipkeAs1, nudSipkeAs2, nudSipkeAscon };
+            sipke = new[] { cbSipkeAs1, cbSipkeAs2, cbSipkeAscon };
             promjeri = new[] { cbPromjerAs1, cbPromjerAs2, cbPromjerAscon };
             povrsine = new[] { lblOdabranAs1, lblOdabranAs2, lblOdabranAscon };
 
@@ -23,7 +23,7 @@ namespace Galvoria
             // Dok je jeLiIzaslo true (modul nije napušten), forma se otvara s posljednjim prihvaćenim odabirom
             for (int i = 0; i < 3; i++)
             {
-                sipke[i].Value = jeLiIzaslo ? staticSipke[i] : 0;
+                sipke[i].SelectedIndex = jeLiIzaslo ? staticSipke[i] : 0;
                 promjeri[i].SelectedIndex = jeLiIzaslo ? staticPromjer[i] : promjeri[i].Items.IndexOf("12");
             }
             prikaziPovrsine();
@@ -43,11 +43,11 @@ namespace Galvoria
         public double returnPromjerAs2 { get; set; }
         public double returnPromjerAscon { get; set; }
 
-        // Površina n šipki promjera Φ (mm) u cm²
-        private double povrsina(int i) => (int)sipke[i].Value * Math.PI * Math.Pow(promjer(i) / 10, 2) / 4;
+        // Površina n šipki (n je indeks u popisu 0-30) promjera Φ (mm) u cm²
+        private double povrsina(int i) => sipke[i].SelectedIndex * Math.PI * Math.Pow(promjer(i) / 10, 2) / 4;
 
         // Promjer u mm; bez šipki nema ni promjera
-        private double promjer(int i) => sipke[i].Value == 0 ? 0 : Convert.ToDouble(promjeri[i].SelectedItem);
+        private double promjer(int i) => sipke[i].SelectedIndex == 0 ? 0 : Convert.ToDouble(promjeri[i].SelectedItem);
 
         private void prikaziPovrsine()
         {
@@ -66,15 +66,15 @@ namespace Galvoria
             returnOdabranAs1 = povrsina(0);
             returnOdabranAs2 = povrsina(1);
             returnOdabranAscon = povrsina(2);
-            returnSipkeAs1 = (int)nudSipkeAs1.Value;
-            returnSipkeAs2 = (int)nudSipkeAs2.Value;
-            returnSipkeAscon = (int)nudSipkeAscon.Value;
+            returnSipkeAs1 = cbSipkeAs1.SelectedIndex;
+            returnSipkeAs2 = cbSipkeAs2.SelectedIndex;
+            returnSipkeAscon = cbSipkeAscon.SelectedIndex;
             returnPromjerAs1 = promjer(0);
             returnPromjerAs2 = promjer(1);
             returnPromjerAscon = promjer(2);
             for (int i = 0; i < 3; i++)
             {
-                staticSipke[i] = (int)sipke[i].Value;
+                staticSipke[i] = sipke[i].SelectedIndex;
                 staticPromjer[i] = promjeri[i].SelectedIndex;
             }
             jeLiIzaslo = true;

@@ -43,9 +43,9 @@ namespace Galvoria.Tests
         // Picks n bars Φ for As1 (and n2 bars Φ12 for As2) in the bar dialog and accepts
         public static Func<Form, bool> Sipke(int n, string promjer, int n2 = 0) => Dijalozi.Forma<OdabirArmature>(o =>
         {
-            ((NumericUpDown)o.Controls.Find("nudSipkeAs1", true)[0]).Value = n;
+            Pomoc.Odaberi(o, "cbSipkeAs1", n);
             ((ComboBox)o.Controls.Find("cbPromjerAs1", true)[0]).SelectedItem = promjer;
-            ((NumericUpDown)o.Controls.Find("nudSipkeAs2", true)[0]).Value = n2;
+            Pomoc.Odaberi(o, "cbSipkeAs2", n2);
             Pomoc.Klik(o, "btnPrihvati");
         });
 
@@ -55,7 +55,7 @@ namespace Galvoria.Tests
             int zapamceno = -1;
             using (var d = new Dijalozi(Sipke(3, "16"), Sipke(7, "16"), Dijalozi.Forma<OdabirArmature>(o =>
                 {
-                    zapamceno = (int)((NumericUpDown)o.Controls.Find("nudSipkeAs1", true)[0]).Value;
+                    zapamceno = ((ComboBox)o.Controls.Find("cbSipkeAs1", true)[0]).SelectedIndex;
                     o.Close();
                 })))
             using (var f = Izracunat())
