@@ -417,13 +417,13 @@ namespace Galvoria {
                             Paragraph p2 = document.InsertParagraph("BETON: " + odabranBetonString)
                                 .Bold().FontSize(fontVelicina)
                                 .Font(new FontFamily(fontSelect))
-                                .Append(" -> fck = " + cvrstocaBetonaFck.ToString("F1") + " MPa;   γc = " + "1,15" + ";   ").FontSize(fontVelicina).Font(new FontFamily(fontSelect))
+                                .Append(" -> fck = " + cvrstocaBetonaFck.ToString("F1") + " MPa;   γc = " + "1,5" + ";   ").FontSize(fontVelicina).Font(new FontFamily(fontSelect))
                                 .AppendEquation("f_cd = f_ck/γ_c = " + cvrstocaBetonaFcd.ToString("F1") + " MPa").FontSize(fontVelicina);
                             p2.SetLineSpacing(LineSpacingType.Line, lineSpacing);
                             p2.AppendLine("ČELIK: " + odabranCelikString)
                                 .Bold().FontSize(fontVelicina)
                                 .Font(new FontFamily(fontSelect))
-                                .Append(" -> fyk = " + fyk.ToString("F1") + " MPa ;   γs = " + "1,5" + " ;   ").FontSize(fontVelicina)
+                                .Append(" -> fyk = " + fyk.ToString("F1") + " MPa ;   γs = " + "1,15" + " ;   ").FontSize(fontVelicina)
                                 .Font(new FontFamily(fontSelect))
                                 .AppendEquation("f_yd = f_yk/γ_s = " + cvrstocaCelikaFyd.ToString("F2") + " MPa").FontSize(fontVelicina);
                             if (!chbHeadings.Checked) {
@@ -439,14 +439,14 @@ namespace Galvoria {
                             Paragraph p3 = document.InsertParagraph("BETON: " + odabranBetonString)
                                 .Bold().FontSize(fontVelicina)
                                 .Font(new FontFamily(fontSelect))
-                                .Append(" -> fck = " + cvrstocaBetonaFck.ToString("F1") + " MPa;   γc = " + "1,15" + ";   ").FontSize(fontVelicina).Font(new FontFamily(fontSelect))
+                                .Append(" -> fck = " + cvrstocaBetonaFck.ToString("F1") + " MPa;   γc = " + "1,5" + ";   ").FontSize(fontVelicina).Font(new FontFamily(fontSelect))
                                 .AppendEquation("f_cd = f_ck/γ_c = " + cvrstocaBetonaFcd.ToString("F1") + " MPa").FontSize(fontVelicina)
                                 .Append(";   fctm = " + fctm.ToString("F1") + " MPa ;   Ecm = " + modulElasBeton.ToString("F2") + " MPa").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                             p3.SetLineSpacing(LineSpacingType.Line, lineSpacing);
                             p3.AppendLine("ČELIK: " + odabranCelikString)
                                 .Bold().FontSize(fontVelicina)
                                 .Font(new FontFamily(fontSelect))
-                                .Append(" -> fyk = " + fyk.ToString("F1") + " MPa;   γs = " + "1,5" + ";   ").FontSize(fontVelicina)
+                                .Append(" -> fyk = " + fyk.ToString("F1") + " MPa;   γs = " + "1,15" + ";   ").FontSize(fontVelicina)
                                 .Font(new FontFamily(fontSelect))
                                 .AppendEquation("f_yd = f_yk/γ_s = " + cvrstocaCelikaFyd.ToString("F2") + " MPa").FontSize(fontVelicina)
                                 .Append(";   Es = " + 200000 + " MPa").FontSize(fontVelicina).Font(new FontFamily(fontSelect));

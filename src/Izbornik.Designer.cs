@@ -19,6 +19,8 @@ namespace Galvoria
         {
             this.lblNaslov = new System.Windows.Forms.Label();
             this.btnTPresjek = new System.Windows.Forms.Button();
+            this.btnStup = new System.Windows.Forms.Button();
+            this.btnGreda = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lblNaslov
@@ -29,6 +31,28 @@ namespace Galvoria
             this.lblNaslov.Size = new System.Drawing.Size(300, 30);
             this.lblNaslov.Text = "Odaberite proračun";
             this.lblNaslov.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // btnGreda
+            // 
+            this.btnGreda.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnGreda.Location = new System.Drawing.Point(62, 52);
+            this.btnGreda.Name = "btnGreda";
+            this.btnGreda.Size = new System.Drawing.Size(200, 36);
+            this.btnGreda.TabIndex = 1;
+            this.btnGreda.Text = "Greda";
+            this.btnGreda.UseVisualStyleBackColor = true;
+            this.btnGreda.Click += new System.EventHandler(this.btnGreda_Click);
+            // 
+            // btnStup
+            // 
+            this.btnStup.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnStup.Location = new System.Drawing.Point(62, 92);
+            this.btnStup.Name = "btnStup";
+            this.btnStup.Size = new System.Drawing.Size(200, 36);
+            this.btnStup.TabIndex = 2;
+            this.btnStup.Text = "Stup";
+            this.btnStup.UseVisualStyleBackColor = true;
+            this.btnStup.Click += new System.EventHandler(this.btnStup_Click);
             // 
             // btnTPresjek
             // 
@@ -48,6 +72,8 @@ namespace Galvoria
             this.ClientSize = new System.Drawing.Size(324, 260);
             this.Controls.Add(this.lblNaslov);
             this.Controls.Add(this.btnTPresjek);
+            this.Controls.Add(this.btnStup);
+            this.Controls.Add(this.btnGreda);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "Izbornik";
@@ -62,5 +88,7 @@ namespace Galvoria
 
         private System.Windows.Forms.Label lblNaslov;
         private System.Windows.Forms.Button btnTPresjek;
+        private System.Windows.Forms.Button btnStup;
+        private System.Windows.Forms.Button btnGreda;
     }
 }

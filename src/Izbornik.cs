@@ -11,6 +11,16 @@ namespace Galvoria
             InitializeComponent();
         }
 
+        private void btnGreda_Click(object sender, EventArgs e)
+        {
+            otvoriModul(new Savijanje_sa_uzdužnom_silom("Greda"));
+        }
+
+        private void btnStup_Click(object sender, EventArgs e)
+        {
+            otvoriModul(new Savijanje_sa_uzdužnom_silom("Stup"));
+        }
+
         private void btnTPresjek_Click(object sender, EventArgs e)
         {
             otvoriModul(new SavijanjeTPresjeka());

@@ -178,16 +178,16 @@ namespace Galvoria
                     if (epsilonS2 >= epsilonV)
                     {
                         sigma2 = Fyd;
-                        // Here sigma2 equals Fyd, so the denominator has no /1000; the elastic
-                        // branch below divides by 1000 instead, which assumes different units for
-                        // sigma2.
+                        // Here sigma2 equals Fyd, so the denominator has no /1000; in the elastic
+                        // branch below sigma2 is Es times the per-mille strain, and /1000 turns it
+                        // into MPa.
                         racunskiAs2 = (momentSavijanjaMeds - MedLim) * 1000 / ((statVisinaPresjekaD - tezisteTlacneZoneD2) * sigma2);
                     }
                     else
                     {
                         // Elastic stress of the compression steel taken from its strain when it
                         // has not yet yielded.
-                        sigma2 = modulElasticnostiCelika * epsilonC2 * (ksiLim - tezisteTlacneZoneD2 / statVisinaPresjekaD) / (1 - ksiLim);
+                        sigma2 = modulElasticnostiCelika * epsilonS2;
                         racunskiAs2 = (momentSavijanjaMeds - MedLim) * 1000 / ((statVisinaPresjekaD - tezisteTlacneZoneD2) * sigma2 / 1000);
                     }
                 }
@@ -259,7 +259,7 @@ namespace Galvoria
                     }
                     else
                     {
-                        sigma2 = modulElasticnostiCelika * epsilonC2 * (ksiLim - tezisteTlacneZoneD2 / statVisinaPresjekaD) / (1 - ksiLim);
+                        sigma2 = modulElasticnostiCelika * epsilonS2;
                         racunskiAs2 = (momentSavijanjaMeds - MedLim) * 1000 / ((statVisinaPresjekaD - tezisteTlacneZoneD2) * sigma2 / 1000);
                     }
                 }

@@ -114,9 +114,8 @@ namespace Galvoria
                 }
                 else
                 {
-                    sigma2 = modulElasticnostiCelika * epsilonC2 * (ksiRacunski - tezisteTlacneZoneD2 / statVisinaPresjekaD) / (1 - ksiRacunski);
-                    // The elastic branch divides sigma2 by 1000 while the yield branch does not,
-                    // so the two As2 values use different units.
+                    sigma2 = modulElasticnostiCelika * epsilonS2;
+                    // sigma2 is Es times the per-mille strain, so /1000 turns it into MPa.
                     racunskiAs2 = (momentSavijanjaMeds - MedLim) * 1000 / ((statVisinaPresjekaD - tezisteTlacneZoneD2) * sigma2 / 1000);
                 }
                 // Order of the tuple: z, neutral axis depth, concrete strain, As1, As2, ksi, zeta.

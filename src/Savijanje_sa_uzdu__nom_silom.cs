@@ -796,5 +796,89 @@ namespace Galvoria
 
 
         }
+
+        /// <summary>
+        /// The project report: every value it prints is a field of this form, passed in the
+        /// order of the ExportUWord constructor. Its own export button writes the document.
+        /// </summary>
+        private void btnExportProjektaWord_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (ExportUWord izvoz = new ExportUWord(
+                odabranBetonString, cvrstocaBetonaFck, cvrstocaBetonaFcd, cvrstocaCelikaFyd, momentSavijanjaMedGSN, uzduznaSilaNed,
+                momentSavijanjaMeds, visinaPresjekaH, sirinaPresjekaB, statVisinaPresjekaD, tezisteVlacneZoneD1, tezisteTlacneZoneD2, gredaIliStup,
+                duljinaElementaL, izracunatiMiSd, metodaBetonIliArm, odabranEpsilonCelika, epsilonC2, ksiRacunski, zetaRacunska, xNeutralnaOs,
+                zKrakSila, momentSavijanjaMrd, racunskiAs1, usvojeniAs1, usvojeniAs2, brojSipkiAs1, brojSipkiAs2, odabranProfilAs1, odabranProfilAs2,
+                usvojenaKonstrArm, brojSipkiAscons, odabranProfilAscons, postotakArmiranja, miSdCrtica, racunskiAs2, epsilonS1, odabranCelikString,
+                odabranMaxMiSd, fyk, ukupnaArmatura, staticSlika, poprecnaSilaVed, koefCrdc, koefK, koefArmUzdArmRol, povrsinaPresjekaAc,
+                naprSigmaCp, koefNiMin, nosivostNaPopSiluVrdc1, nosivostNaPopSiluVrdc2, koefNi, nosivostNaPopSiluVrdMax, omjerVrdMaxVed,
+                razmakSponaS, maxRazmakVilicaIzVrdmax, povPopArmAsw, vrdmaxSpone, usvojenaReznost, usvojenSw, usvojenProfil, nagibDijagonalaTheta,
+                nosivostNaPopSiluVrdc, roMin, staticPoprecna, momentSavijanjaMedGSU, koefKt, koefK1, koefK2, zastitniSlojC, srednjaDefEpsilonSmICm,
+                sigmaS, roPEff, alfaE, razmakPukotinaSrMax, racunskaSirinaPukotineWk, modulElasBeton, fctm, promjerSipkeFi, staticPukotine))
+                {
+                    izvoz.ShowDialog();
+                }
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("Greška: " + exc, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
+        }
+
+        //Izbornik i statusna traka
+        /// <summary>
+        /// Yes deletes the temporary picture of the reinforcement and ends the whole process, with
+        /// the hidden menu; No cancels the close.
+        /// </summary>
+        private void Savijanje_sa_uzdužnom_silom_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (MessageBox.Show("Potvrdite izlaz?", "Izlaz", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+            {
+                string putanja = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Armatura.jpeg");
+                if (File.Exists(putanja))
+                    File.Delete(putanja);
+                Environment.Exit(1);
+            }
+            else
+                e.Cancel = true;
+        }
+
+        private void tsMail_Click(object sender, EventArgs e)
+        {
+            new EmailKlijent().ShowDialog();
+        }
+
+        private void otvoriPoveznicu(string adresa)
+        {
+            try
+            {
+                Process.Start(adresa);
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("Greška: " + exc, "Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
+        }
+
+        private void tsLinkedInLink_Click(object sender, EventArgs e)
+        {
+            otvoriPoveznicu("http://hr.linkedin.com/pub/ivan-horvat/00/000/000");
+        }
+
+        private void tsWeb_Click(object sender, EventArgs e)
+        {
+            otvoriPoveznicu("http://www.projektant.example/");
+        }
+
+        private void webToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otvoriPoveznicu("http://www.projektant.example/");
+        }
+
+        private void manualToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            otvoriPoveznicu(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tutorial.pdf"));
+        }
     }
 }

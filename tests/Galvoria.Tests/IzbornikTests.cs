@@ -19,6 +19,13 @@ namespace Galvoria.Tests
         }
 
         [Fact]
+        public void GredaIStupIzIzbornika()
+        {
+            OtvoriModul<Savijanje_sa_uzdužnom_silom>("btnGreda");
+            OtvoriModul<Savijanje_sa_uzdužnom_silom>("btnStup");
+        }
+
+        [Fact]
         public void TPresjekIzIzbornika() => OtvoriModul<SavijanjeTPresjeka>("btnTPresjek");
 
         [Fact]

@@ -60,6 +60,17 @@ namespace Galvoria.Tests
         }
 
         [Fact]
+        public void NeplastificiranaTlacnaArmaturaNaponIzSvojeDeformacije()
+        {
+            // 10 ‰ with μsd above 0,159, d2 = 8: εs2 = (x − d2)/x·3,5 below fyd/Es, so σs2 = Es·εs2
+            double miSd = 600 * 1000 / (30 * 55 * 55 * 20.0);
+            var r = new IzracunArmPrekoDefCelika(600, 60, 0.159, miSd, 10, 55, 8, 30, Fyd, Es, 20).proracunArmaturaCelik();
+            double x = 3.5 / 13.5 * 55, epsS2 = (x - 8) / x * 3.5;
+            double medLim = 0.159 * 30 * 55 * 55 * 20 / 1000;
+            Assert.Equal((600 - medLim) * 1000 / (47 * Es * epsS2 / 1000), r.Item5, 6);
+        }
+
+        [Fact]
         public void TPresjekSTlacnomZonomUPojasuRacunaKaoPravokutnik()
         {
             // beff = 100, bw = 30, hf = 15, h = 60, d = 55; Med = 300 kNm keeps x inside the flange
