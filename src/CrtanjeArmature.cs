@@ -43,8 +43,7 @@ namespace Galvoria
                 // Presjek s kotama
                 g.FillRectangle(Brushes.Gainsboro, X(0), Y(0), (float)b * m, (float)h * m);
                 g.DrawRectangle(Pens.Black, X(0), Y(0), (float)b * m, (float)h * m);
-                g.DrawString("b = " + b + " cm", font, Brushes.Black, X(b / 2) - 30, Y(0) - 25);
-                g.DrawString("h = " + h + " cm", font, Brushes.Black, X(0) - 55, Y(h / 2), new StringFormat(StringFormatFlags.DirectionVertical));
+                g.DrawString("b × h = " + b + " × " + h + " cm", font, Brushes.Black, X(0), Y(0) - 25);
 
                 // Vilica: vanjski rub je na zaštitnom sloju c, krakovi u sredini su jednako razmaknuti
                 double sS = fiS / 10;

@@ -579,6 +579,9 @@ namespace Galvoria
             string valueEpsilon = ((KlasaDeformacijaArmature)cbDefArmature.SelectedItem)._DeformacijaArmature;
             double getEpsilonC = ((KlasaDeformacijaArmature)cbDefArmature.SelectedItem)._EpsilonCelika;
             double MiSdMax = ((KlasaDeformacijaArmature)cbDefArmature.SelectedItem)._MaxValueMiSd;
+            // The project report takes the chosen strain and its limit μsd from these fields.
+            odabranEpsilonCelika = getEpsilonC;
+            odabranMaxMiSd = MiSdMax;
 
             var values = new IzracunArmPrekoDefCelika(momentSavijanjaMedGSN, visinaPresjekaH, MiSdMax, izracunatiMiSd, getEpsilonC, statVisinaPresjekaD, tezisteTlacneZoneD2, sirinaPresjekaB, cvrstocaCelikaFyd, modulElasticnostiCelika, cvrstocaBetonaFcd, uzduznaSilaNed);
 

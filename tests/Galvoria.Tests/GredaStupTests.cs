@@ -145,6 +145,8 @@ namespace Galvoria.Tests
             Assert.Contains("γc = 1,5;", docx.tekst);
             Assert.Contains("γs = 1,15", docx.tekst);
             Assert.Contains("DOKAZ PUKOTINA", docx.tekst);
+            // MRd from μsd,lim of the chosen 10 ‰: 0,159·55²·30·20/1000
+            Assert.Contains("M_RdMax = μ_Sdlim*d²*b*f_cd = 288,59 kNm", docx.tekst);
             Assert.Equal(1, docx.slika);
             File.Delete(izvjestaj);
         }
