@@ -44,7 +44,7 @@ namespace Galvoria
             // The flag is 1 only while the constructor runs. It is reset afterwards so this window
             // keeps 0.
             otvoriNoviProjekt = 1;
-            Duktilni_zidovi___EC8 objNoviProjekt = new Duktilni_zidovi___EC8(faktorPonasanjaQ, ubrzanjeTlaAg, prviPeriodT1, periodTc, klasaDuktilnosti, osnFaktorPonasanjaQ0, brojEtazaN, svijetlaVisinaKataHs, tipTla, faktorTlaS, periodTb, periodTc, otvoriNoviProjekt);
+            Duktilni_zidovi___EC8 objNoviProjekt = new Duktilni_zidovi___EC8(faktorPonasanjaQ, ubrzanjeTlaAg, prviPeriodT1, periodTc, klasaDuktilnosti, osnFaktorPonasanjaQ0, brojEtazaN, svijetlaVisinaKataHs, tipTla, faktorTlaS, periodTb, periodTd, otvoriNoviProjekt);
             objNoviProjekt.Show();
             this.WindowState = FormWindowState.Minimized;
             otvoriNoviProjekt = 0;

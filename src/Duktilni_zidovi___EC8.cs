@@ -30,9 +30,9 @@ namespace Galvoria
                         usvojenaMrezArm = formaOdabirArmatureEC8.returnOdabranaMrezaEC8;
 
                         // The chosen bar area may fall short of the computed racunskiAs1 by less
-                        // than 0.02 cm². The mesh must be strictly larger than the required mesh,
-                        // so an exactly equal mesh is rejected.
-                        if (racunskiAs1 < usvojeniAs1 + 0.02 && mrezastaArmatura < usvojenaMrezArm)
+                        // than 0.02 cm². The chosen mesh (cm²/m) over the wall's length lw must be
+                        // strictly larger than the required mesh, so an exactly equal mesh is rejected.
+                        if (racunskiAs1 < usvojeniAs1 + 0.02 && mrezastaArmatura < usvojenaMrezArm * visinaPresjekaLw / 100)
                         {
                             ukupnaArmatura = usvojeniAs1 + usvojenaMrezArm;
 

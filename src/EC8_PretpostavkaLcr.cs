@@ -58,6 +58,9 @@ namespace Galvoria
             {
                 // Empty or non-numeric text throws FormatException, which skips Close.
                 duljinaKritZoneLcr = Convert.ToDouble(txtLcr.Text);
+                // Mono raises FormClosed before this handler when the button's DialogResult
+                // closes the form, so the accepted value is handed back here as well.
+                returnUsvojenLcrEC8 = duljinaKritZoneLcr;
                 this.Close();
             }
             catch (FormatException f)

@@ -63,7 +63,7 @@ namespace Galvoria
 
             if (staticSpremljenoOvijanje == 0)
             {
-                sirinaJezgreH0 = duljinaKritZoneLcr - 0.1 * profilSpona;
+                sirinaJezgreH0 = duljinaKritZoneLcr - 0.1 * _profilSpona;
                 reznosSpona = _reznosSpona;
                 razmakSpona = _razmakSpona;
                 profilSpona = _profilSpona;

@@ -19,6 +19,7 @@ namespace Galvoria
         {
             this.lblNaslov = new System.Windows.Forms.Label();
             this.btnTPresjek = new System.Windows.Forms.Button();
+            this.btnDuktilniZidovi = new System.Windows.Forms.Button();
             this.btnStup = new System.Windows.Forms.Button();
             this.btnGreda = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -65,6 +66,17 @@ namespace Galvoria
             this.btnTPresjek.UseVisualStyleBackColor = true;
             this.btnTPresjek.Click += new System.EventHandler(this.btnTPresjek_Click);
             // 
+            // btnDuktilniZidovi
+            // 
+            this.btnDuktilniZidovi.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnDuktilniZidovi.Location = new System.Drawing.Point(62, 172);
+            this.btnDuktilniZidovi.Name = "btnDuktilniZidovi";
+            this.btnDuktilniZidovi.Size = new System.Drawing.Size(200, 36);
+            this.btnDuktilniZidovi.TabIndex = 4;
+            this.btnDuktilniZidovi.Text = "Duktilni zidovi EC8";
+            this.btnDuktilniZidovi.UseVisualStyleBackColor = true;
+            this.btnDuktilniZidovi.Click += new System.EventHandler(this.btnDuktilniZidovi_Click);
+            // 
             // Izbornik
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -72,6 +84,7 @@ namespace Galvoria
             this.ClientSize = new System.Drawing.Size(324, 260);
             this.Controls.Add(this.lblNaslov);
             this.Controls.Add(this.btnTPresjek);
+            this.Controls.Add(this.btnDuktilniZidovi);
             this.Controls.Add(this.btnStup);
             this.Controls.Add(this.btnGreda);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -88,6 +101,7 @@ namespace Galvoria
 
         private System.Windows.Forms.Label lblNaslov;
         private System.Windows.Forms.Button btnTPresjek;
+        private System.Windows.Forms.Button btnDuktilniZidovi;
         private System.Windows.Forms.Button btnStup;
         private System.Windows.Forms.Button btnGreda;
     }

@@ -26,6 +26,11 @@ namespace Galvoria
             otvoriModul(new SavijanjeTPresjeka());
         }
 
+        private void btnDuktilniZidovi_Click(object sender, EventArgs e)
+        {
+            otvoriModul(new UlazniParametriEC8());
+        }
+
         private void otvoriModul(Form modul)
         {
             modul.Show();

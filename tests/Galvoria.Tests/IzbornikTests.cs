@@ -26,6 +26,9 @@ namespace Galvoria.Tests
         }
 
         [Fact]
+        public void DuktilniZidoviIzIzbornika() => OtvoriModul<UlazniParametriEC8>("btnDuktilniZidovi");
+
+        [Fact]
         public void TPresjekIzIzbornika() => OtvoriModul<SavijanjeTPresjeka>("btnTPresjek");
 
         [Fact]
