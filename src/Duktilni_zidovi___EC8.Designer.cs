@@ -846,9 +846,9 @@ namespace Galvoria
             this.lblHcr.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.lblHcr.Location = new System.Drawing.Point(240, 30);
             this.lblHcr.Name = "lblHcr";
-            this.lblHcr.Size = new System.Drawing.Size(43, 17);
+            this.lblHcr.Size = new System.Drawing.Size(20, 17);
             this.lblHcr.TabIndex = 65;
-            this.lblHcr.Text = "Hcr =";
+            this.lblHcr.Text = "";
             // 
             // grpbHcr
             // 

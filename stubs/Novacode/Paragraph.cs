@@ -96,7 +96,8 @@ namespace Novacode
             Element.InsertBeforeSelf(new W.Paragraph(new W.Run(new W.Break { Type = W.BreakValues.Page })));
         }
 
-        public string Text => string.Concat(Element.Descendants<W.Text>().Select(t => t.Text));
+        /// <summary>The paragraph's text, with each line or page break as a new line.</summary>
+        public string Text => string.Concat(Element.Descendants().Select(e => e is W.Text t ? t.Text : e is W.Break ? "\n" : ""));
 
         public List<Picture> Pictures =>
             Element.Descendants<DocumentFormat.OpenXml.Drawing.Blip>().Select(b => new Picture(b.Embed.Value)).ToList();

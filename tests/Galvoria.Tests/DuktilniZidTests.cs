@@ -228,6 +228,10 @@ namespace Galvoria.Tests
             Assert.StartsWith("Postojeći projekt", docx.tekst);
             Assert.Contains("Pozicija zida - Z1", docx.tekst);
             Assert.True(docx.tablica >= 8);
+            // the wall starts on a new page after the existing content
+            using (var w = WordprocessingDocument.Open(postojeci, false))
+                Assert.Contains(w.MainDocumentPart.Document.Body.Descendants<DocumentFormat.OpenXml.Wordprocessing.Break>(),
+                    b => b.Type != null && b.Type.Value == DocumentFormat.OpenXml.Wordprocessing.BreakValues.Page);
             File.Delete(postojeci);
         }
 
