@@ -92,6 +92,8 @@ namespace Galvoria.Tests
         public static string NovaDatoteka(string nastavak) =>
             Path.Combine(Path.GetTempPath(), "galvoria-" + Guid.NewGuid().ToString("N") + nastavak);
 
+        public static bool JePdf(string putanja) => File.ReadAllText(putanja).StartsWith("%PDF");
+
         /// <summary>The text of the saved document's body, its tables, pictures and footer.</summary>
         public static (string tekst, int tablica, int slika, string podnozje) ProcitajDocx(string putanja)
         {

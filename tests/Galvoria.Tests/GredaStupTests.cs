@@ -204,7 +204,7 @@ namespace Galvoria.Tests
                 novi.Dispose();
                 Pomoc.Pozovi(f, "tsExportPdf_Click");
             }
-            Assert.Equal("%PDF", new string(File.ReadAllText(putanja).Take(4).ToArray()));
+            Assert.True(Dijalozi.JePdf(putanja));
             File.Delete(putanja);
         }
 

@@ -203,7 +203,7 @@ namespace Galvoria.Tests
             using (var d = new Dijalozi(Dijalozi.Datoteka(putanja)))
             using (var f = Izracunat())
                 Pomoc.Pozovi(f, "tsExportPdf_Click");
-            Assert.Equal("%PDF", new string(File.ReadAllText(putanja).Take(4).ToArray()));
+            Assert.True(Dijalozi.JePdf(putanja));
             File.Delete(putanja);
         }
 
