@@ -809,16 +809,16 @@ namespace Galvoria
             try
             {
                 using (ExportUWord izvoz = new ExportUWord(
-                odabranBetonString, cvrstocaBetonaFck, cvrstocaBetonaFcd, cvrstocaCelikaFyd, momentSavijanjaMedGSN, uzduznaSilaNed,
-                momentSavijanjaMeds, visinaPresjekaH, sirinaPresjekaB, statVisinaPresjekaD, tezisteVlacneZoneD1, tezisteTlacneZoneD2, gredaIliStup,
-                duljinaElementaL, izracunatiMiSd, metodaBetonIliArm, odabranEpsilonCelika, epsilonC2, ksiRacunski, zetaRacunska, xNeutralnaOs,
-                zKrakSila, momentSavijanjaMrd, racunskiAs1, usvojeniAs1, usvojeniAs2, brojSipkiAs1, brojSipkiAs2, odabranProfilAs1, odabranProfilAs2,
-                usvojenaKonstrArm, brojSipkiAscons, odabranProfilAscons, postotakArmiranja, miSdCrtica, racunskiAs2, epsilonS1, odabranCelikString,
-                odabranMaxMiSd, fyk, ukupnaArmatura, staticSlika, poprecnaSilaVed, koefCrdc, koefK, koefArmUzdArmRol, povrsinaPresjekaAc,
-                naprSigmaCp, koefNiMin, nosivostNaPopSiluVrdc1, nosivostNaPopSiluVrdc2, koefNi, nosivostNaPopSiluVrdMax, omjerVrdMaxVed,
-                razmakSponaS, maxRazmakVilicaIzVrdmax, povPopArmAsw, vrdmaxSpone, usvojenaReznost, usvojenSw, usvojenProfil, nagibDijagonalaTheta,
-                nosivostNaPopSiluVrdc, roMin, staticPoprecna, momentSavijanjaMedGSU, koefKt, koefK1, koefK2, zastitniSlojC, srednjaDefEpsilonSmICm,
-                sigmaS, roPEff, alfaE, razmakPukotinaSrMax, racunskaSirinaPukotineWk, modulElasBeton, fctm, promjerSipkeFi, staticPukotine))
+                    odabranBetonString, cvrstocaBetonaFck, cvrstocaBetonaFcd, cvrstocaCelikaFyd, momentSavijanjaMedGSN, uzduznaSilaNed,
+                    momentSavijanjaMeds, visinaPresjekaH, sirinaPresjekaB, statVisinaPresjekaD, tezisteVlacneZoneD1, tezisteTlacneZoneD2, gredaIliStup,
+                    duljinaElementaL, izracunatiMiSd, metodaBetonIliArm, odabranEpsilonCelika, epsilonC2, ksiRacunski, zetaRacunska, xNeutralnaOs,
+                    zKrakSila, momentSavijanjaMrd, racunskiAs1, usvojeniAs1, usvojeniAs2, brojSipkiAs1, brojSipkiAs2, odabranProfilAs1, odabranProfilAs2,
+                    usvojenaKonstrArm, brojSipkiAscons, odabranProfilAscons, postotakArmiranja, miSdCrtica, racunskiAs2, epsilonS1, odabranCelikString,
+                    odabranMaxMiSd, fyk, ukupnaArmatura, staticSlika, poprecnaSilaVed, koefCrdc, koefK, koefArmUzdArmRol, povrsinaPresjekaAc,
+                    naprSigmaCp, koefNiMin, nosivostNaPopSiluVrdc1, nosivostNaPopSiluVrdc2, koefNi, nosivostNaPopSiluVrdMax, omjerVrdMaxVed,
+                    razmakSponaS, maxRazmakVilicaIzVrdmax, povPopArmAsw, vrdmaxSpone, usvojenaReznost, usvojenSw, usvojenProfil, nagibDijagonalaTheta,
+                    nosivostNaPopSiluVrdc, roMin, staticPoprecna, momentSavijanjaMedGSU, koefKt, koefK1, koefK2, zastitniSlojC, srednjaDefEpsilonSmICm,
+                    sigmaS, roPEff, alfaE, razmakPukotinaSrMax, racunskaSirinaPukotineWk, modulElasBeton, fctm, promjerSipkeFi, staticPukotine))
                 {
                     izvoz.ShowDialog();
                 }
