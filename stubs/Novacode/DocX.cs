@@ -54,8 +54,9 @@ namespace Novacode
 
         public static DocX Load(string filename)
         {
+            byte[] sadrzaj = File.ReadAllBytes(filename);
             var memorija = new MemoryStream();
-            memorija.Write(File.ReadAllBytes(filename), 0, (int)new FileInfo(filename).Length);
+            memorija.Write(sadrzaj, 0, sadrzaj.Length);
             return new DocX(filename, memorija, WordprocessingDocument.Open(memorija, true));
         }
 
