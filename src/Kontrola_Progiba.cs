@@ -567,7 +567,7 @@ namespace Galvoria
             staticRasponL = rasponL;
             staticKoefBeta = koefTrajanjaBeta;
             staticKoefPuzanja = koefPuzanjaBetona;
-            staticKoefSkupljanja = epsilonCS;
+            staticKoefSkupljanja = epsilonCS / 1e-06;
             staticCbBeton = cbKlasaBetona.SelectedIndex;
         }
 

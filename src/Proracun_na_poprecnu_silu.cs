@@ -255,8 +255,8 @@ namespace Galvoria
                     // Setting SelectedIndex raises cbPovPopArm_SelectedIndexChanged. That handler
                     // parses txtReznostSpona, so the leg count must already be in that box.
                     cbPovPopArm.SelectedIndex = staticOdabranaVilica;
-                    btnUdaljenostPopArm_Click(null, new EventArgs());
                     txtNagibDijagonala.Text = staticTheta.ToString();
+                    btnUdaljenostPopArm_Click(null, new EventArgs());
                     btnAzurirajPopArm_Click(null, new EventArgs());
                 }
                 else
@@ -315,8 +315,8 @@ namespace Galvoria
                 if (poprecnaSilaVed > nosivostNaPopSiluVrdc)
                 {
                     cbPovPopArm.SelectedIndex = staticOdabranaVilica;
-                    btnUdaljenostPopArm_Click(null, new EventArgs());
                     txtNagibDijagonala.Text = staticTheta.ToString();
+                    btnUdaljenostPopArm_Click(null, new EventArgs());
                     btnAzurirajPopArm_Click(null, new EventArgs());
                 }
                 else

@@ -111,7 +111,7 @@ namespace Galvoria
 
         /// <summary>
         /// These are static, so every open instance of this form shares the same dimensions,
-        /// shaders, buffers, texture, timer, angles and font.
+        /// element type, timer and angles.
         /// </summary>
         private static float H, B, L;
         private static string stringGredaIliStup;

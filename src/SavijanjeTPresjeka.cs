@@ -991,6 +991,7 @@ namespace Galvoria
             btnIzracunajArmaturu.Enabled = false;
             btnPoprecnaArm.Enabled = false;
             grpbPrikazRezultata.Hide();
+            grpbVitkoPrikazRezultata.Hide();
             lblMiSd.Hide();
             btnPukotine.Enabled = false;
             btnProgib.Enabled = false;

@@ -140,7 +140,10 @@ namespace Galvoria
                             // The compression zone stays inside the flange, so the section acts as
                             // a rectangle of width beff.
                             if (xNeutralnaOs < visinaPojasaHf)
+                            {
                                 racunskiAs1 = momentSavijanjaMeds * 1000 / (zetaRacunska * statVisinaPresjekaD * cvrstocaCelikaFyd) + uzduznaSilaNed / (cvrstocaCelikaFyd * 0.1);
+                                return Tuple.Create(zKrakSila, xNeutralnaOs, epsilonC2, racunskiAs1, fiktivnaSirinaBi, ksiRacunski, zetaRacunska);
+                            }
 
                             else
                             {

@@ -209,6 +209,20 @@ namespace Galvoria.Tests
         }
 
         [Fact]
+        public void ZatvaranjeProzoraTraziPotvrdu()
+        {
+            // No keeps the window open and the process running
+            using (var d = new Dijalozi(Dijalozi.Gumb("No")))
+            using (var f = new Savijanje_sa_uzdužnom_silom("Greda"))
+            {
+                f.Show();
+                f.Close();
+                Assert.True(f.Visible);
+                Assert.Equal(new[] { "Izlaz: Potvrdite izlaz?" }, d.Poruke);
+            }
+        }
+
+        [Fact]
         public void NatragUIzbornik()
         {
             OdabirArmature.jeLiIzaslo = true;

@@ -65,6 +65,9 @@ namespace Galvoria.Tests
                 double as1 = Pomoc.Polje<double>(f, "racunskiAs1");
                 Assert.Equal(300 * 1000 / (Pomoc.Polje<double>(f, "zKrakSila") * 434.78260869565219), as1, 6);
                 Assert.InRange(as1, 12, 14);
+                // x stays in the flange: ξ = x/d and ζ = z/d of the strain that matched
+                Assert.Equal((Pomoc.Polje<double>(f, "xNeutralnaOs") / 55).ToString("F4"), Pomoc.Tekst(f, "lblArmIBetKsi"));
+                Assert.Equal((Pomoc.Polje<double>(f, "zKrakSila") / 55).ToString("F4"), Pomoc.Tekst(f, "lblArmIBetZeta"));
 
                 // 3Φ16 = 6,03 cm² is less than required: the form refuses it
                 Pomoc.Pozovi(f, "btnOdaberiArmaturuPresjeka_Click");
@@ -103,6 +106,9 @@ namespace Galvoria.Tests
                 Pomoc.Pozovi(f, "btnVitkoOdaberiArmPresjeka_Click");
                 Pomoc.Pozovi(f, "btnPukotine_Click");
                 Assert.Equal(50, krak);
+                // a keystroke in Med hides the slender result with its choice of bars
+                Pomoc.Pozovi(f, "txtMomentSavijanjaMed_KeyPress", null, new KeyPressEventArgs('0'));
+                Assert.False(f.Controls.Find("grpbVitkoPrikazRezultata", true)[0].Visible);
             }
         }
 
@@ -110,7 +116,7 @@ namespace Galvoria.Tests
         public void PoprecnaSilaPukotineIProgibIzModula()
         {
             bool slikaK = false;
-            string progib = null;
+            string progib = null, ponovljeni = null;
             using (var d = new Dijalozi(Sipke(7, "16", 2),
                 Dijalozi.Forma<Proracun_na_poprecnu_silu>(p =>
                 {
@@ -144,7 +150,12 @@ namespace Galvoria.Tests
                     progib = Pomoc.Tekst(g, "lblRacunProgib");
                     Pomoc.Klik(g, "btnPrihvatiRezultate");
                 }),
-                Dijalozi.Forma<SlikaKoeficijentK>(s => { slikaK = true; Pomoc.Pozovi(s, "btnZatvori_Click"); })))
+                Dijalozi.Forma<SlikaKoeficijentK>(s => { slikaK = true; Pomoc.Pozovi(s, "btnZatvori_Click"); }),
+                Dijalozi.Forma<Kontrola_Progiba>(g =>
+                {
+                    ponovljeni = Pomoc.Tekst(g, "lblRacunProgib");
+                    g.Close();
+                })))
             using (var f = Izracunat())
             {
                 Pomoc.Pozovi(f, "btnOdaberiArmaturuPresjeka_Click");
@@ -156,6 +167,9 @@ namespace Galvoria.Tests
                 Assert.Equal(1, Pomoc.Polje<int>(f, "staticProgib"));
                 Assert.True(slikaK);
                 Assert.Equal("2,400 cm   >   1,992 cm", progib);
+                // reopened, it replays the same inputs, shrinkage included
+                Pomoc.Pozovi(f, "btnProgib_Click");
+                Assert.Equal(progib, ponovljeni);
                 Assert.Equal(0, d.Preostalo);
                 Assert.Empty(d.Poruke);
             }
