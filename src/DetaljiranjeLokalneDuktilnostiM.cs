@@ -94,11 +94,10 @@ namespace Galvoria
             double[] kandidati = new double[] { duljinaZidaLw, ukVisinaZidaHw * 100d / 6d };
             kriticnaVisinaHcr = kandidati.Max();
             uvjetZaKriticnuVisinu();
-            // A candidate above 2·lw or above the storey limit is replaced by the storey limit
-            // alone, even when 2·lw is smaller.
+            // A candidate above 2·lw or above the storey limit is replaced by the smaller of the two.
             if (kriticnaVisinaHcr <= 2d * duljinaZidaLw && kriticnaVisinaHcr <= uvjetKriticneVisine)
                 return kriticnaVisinaHcr;
-            kriticnaVisinaHcr = uvjetKriticneVisine;
+            kriticnaVisinaHcr = Math.Min(2d * duljinaZidaLw, uvjetKriticneVisine);
             return kriticnaVisinaHcr;
         }
         private double uvjetZaKriticnuVisinu()

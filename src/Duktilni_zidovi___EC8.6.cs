@@ -130,6 +130,7 @@ namespace Galvoria
         /// </summary>
         private void btnIzracunaj_Click(object sender, EventArgs e)
         {
+            sakrijNakonPromjene();
             try
             {
                 if (cbKlasaBetona.SelectedItem == null || cbKlasaCelika.SelectedItem == null || cbDefArmature.SelectedItem == null)

@@ -218,8 +218,7 @@ namespace Galvoria
                     kriticnaVisinaHcr = arrayHcr.Max();
 
                     // The larger value is kept only if it does not exceed 2·lw or the
-                    // storey-height limit. Otherwise the storey-height limit is used instead, even
-                    // when 2·lw is the smaller bound.
+                    // storey-height limit. Otherwise the smaller of the two bounds is used.
                     if ((kriticnaVisinaHcr <= 2 * visinaPresjekaLw) && (kriticnaVisinaHcr <= uvjetZaKriticnuVisinu()))
                     {
                         // The factor here is kept at 1.0, so no increase is applied.
@@ -227,7 +226,7 @@ namespace Galvoria
                     }
                     else
                     {
-                        kriticnaVisinaHcr = uvjetZaKriticnuVisinu();
+                        kriticnaVisinaHcr = Math.Min(2 * visinaPresjekaLw, uvjetZaKriticnuVisinu());
                     }
 
                     lblHcr.Text = "Hcr = " + kriticnaVisinaHcr.ToString("F2") + " cm";

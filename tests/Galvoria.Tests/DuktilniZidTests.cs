@@ -129,16 +129,26 @@ namespace Galvoria.Tests
         [Fact]
         public void PoprecnaArmaturaIKriticnaVisinaZaNiDManjiOd015()
         {
-            using (var d = new Dijalozi(Armatura(6, "14", "Q-283"), Vilice))
-            using (var f = Armiran())
+            using (var d = new Dijalozi(Armatura(6, "16", "Q-283"), Vilice))
+            using (var f = Zid("-1000"))
             {
+                Pomoc.Upisi(f, "txtVisinaPresjekaLw", "250");
+                Pomoc.Upisi(f, "txtUkVisinaZidaHw", "33");
+                Pomoc.Klik(f, "btnIzracunaj");
+                Pomoc.Klik(f, "btnUzduznaArmatura");
+                Pomoc.Klik(f, "btnPoprecnaArmatura");
                 Assert.Equal("Odabrana poprečna armatura Asw = Φ8/20 - Reznost vilica (2)", Pomoc.Tekst(f, "lblOdabranaPoprecnaArm"));
                 Pomoc.Klik(f, "btnProvjeraDuktilnosti");
-                // hcr = max(lw, Hw/6) = 500 cm, within 2·lw and 2·hs for 10 storeys
+                // hcr = max(lw, Hw/6) = 550 cm, bounded by 2·lw = 500 below 2·hs = 600 for 10 storeys
                 Assert.Equal("Hcr = 500,00 cm", Pomoc.Tekst(f, "lblHcr"));
                 Assert.True(f.Controls.Find("grpbNiDManjiEC2Proracun", true)[0].Visible);
                 Assert.True(f.Controls.Find("grpbExport", true)[0].Visible);
                 Assert.Empty(d.Poruke);
+                // a new calculation asks for the choice of bars again
+                Pomoc.Upisi(f, "txtMomentSavijanja", "2500");
+                Pomoc.Klik(f, "btnIzracunaj");
+                Assert.False(f.Controls.Find("lblOdabranaArmaturaAs", true)[0].Visible);
+                Assert.False(f.Controls.Find("grpbExport", true)[0].Visible);
             }
         }
 

@@ -97,11 +97,14 @@ namespace Galvoria.Tests
         public void DuktilnostZidaKriticnaVisinaIFaktorDuktilnosti()
         {
             // bw 25, lw 400, b0 19, Hs 3 m, Hw 30 m, q0 3, T1 0,4 < Tc 0,5, νd 0,1, ρv 0,005, fyd 434,78, fcd 20
-            DetaljiranjeLokalneDuktilnostiM z(double t1, double n) =>
-                new DetaljiranjeLokalneDuktilnostiM(25, 400, 19, 3, 30, 3, 1000, 1200, t1, 0.5, 0.1, 0.005, 434.78, 20, 0.00217, 2, 10, 8, 60, n, 0.5);
+            DetaljiranjeLokalneDuktilnostiM z(double t1, double n, double hs = 3, double hw = 30) =>
+                new DetaljiranjeLokalneDuktilnostiM(25, 400, 19, hs, hw, 3, 1000, 1200, t1, 0.5, 0.1, 0.005, 434.78, 20, 0.00217, 2, 10, 8, 60, n, 0.5);
             var r = z(0.4, 10).DetaljiranjeLokDuktilnosti();
             // hcr = max(lw, Hw/6) = 500 cm, within 2·lw and 2·Hs for N > 6
             Assert.Equal(500, r.Item1);
+            // hcr = max(400; 900) is bounded by 2·lw = 800 below 2·Hs = 1000 (its warning on bw < Hs/15 closed)
+            using (new Dijalozi())
+                Assert.Equal(800, z(0.4, 10, 5, 54).DetaljiranjeLokDuktilnosti().Item1);
             Assert.Equal(1.5 * (1 + 2 * 2 * 0.5 / 0.4), r.Item2, 9);
             Assert.Equal(0.005 * 434.78 / 20, r.Item4, 9);
             Assert.Equal((0.1 + r.Item4) * 25 * 400 / 19, r.Item3, 9);
