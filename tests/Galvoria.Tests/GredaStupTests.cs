@@ -223,6 +223,22 @@ namespace Galvoria.Tests
         }
 
         [Fact]
+        public void PomocOtvaraPrirucnik()
+        {
+            Assert.True(Dijalozi.JePdf(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tutorial.pdf")));
+            using (var d = new Dijalozi())
+            using (var f = new Savijanje_sa_uzdužnom_silom("Greda"))
+            {
+                f.Show();
+                Pomoc.Polje<ToolStripMenuItem>(f, "manualToolStripMenuItem").PerformClick();
+                // no program opens PDFs here, so the program's own box: not for a missing file
+                string poruka = d.Poruke.Single();
+                Assert.StartsWith("Error: Greška: System.ComponentModel.Win32Exception", poruka);
+                Assert.DoesNotContain("Cannot find", poruka);
+            }
+        }
+
+        [Fact]
         public void NatragUIzbornik()
         {
             OdabirArmature.jeLiIzaslo = true;

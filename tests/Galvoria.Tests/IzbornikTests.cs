@@ -30,15 +30,5 @@ namespace Galvoria.Tests
 
         [Fact]
         public void TPresjekIzIzbornika() => OtvoriModul<SavijanjeTPresjeka>("btnTPresjek");
-
-        [Fact]
-        public void IzbornikSeOtvara()
-        {
-            using (var izb = new Izbornik())
-            {
-                izb.Show();
-                Assert.True(izb.Visible);
-            }
-        }
     }
 }

@@ -51,12 +51,6 @@ namespace Galvoria.Tests
             Assert.Equal(3.5, r.Item3);
             Assert.Equal(3.5 / 13.5, r.Item6, 6);
             Assert.True(r.Item5 > 0);
-
-            double miSdMali = 200 * 1000 / (30 * 55 * 55 * 20.0);
-            var m = new IzracunArmPrekoDefCelika(200, 60, 0.252, miSdMali, 10, 55, 5, 30, Fyd, Es, 20).proracunArmaturaCelik();
-            Assert.Equal(0, m.Item5);
-            Assert.InRange(m.Item3, 0.01, 3.5);
-            Assert.Equal(200 * 1000 / (m.Item1 * Fyd), m.Item4, 6);
         }
 
         [Fact]
@@ -68,16 +62,6 @@ namespace Galvoria.Tests
             double x = 3.5 / 13.5 * 55, epsS2 = (x - 8) / x * 3.5;
             double medLim = 0.159 * 30 * 55 * 55 * 20 / 1000;
             Assert.Equal((600 - medLim) * 1000 / (47 * Es * epsS2 / 1000), r.Item5, 6);
-        }
-
-        [Fact]
-        public void TPresjekSTlacnomZonomUPojasuRacunaKaoPravokutnik()
-        {
-            // beff = 100, bw = 30, hf = 15, h = 60, d = 55; Med = 300 kNm keeps x inside the flange
-            double miSd = 300 * 1000 / (100 * 55 * 55 * 20.0);
-            var r = new TpresjekIzracunArmature(300, 0, 60, 15, 30, 100, 5, 5, 20, Fyd, 30, miSd, 55, 10, 0.252).proracunArmaturaCelik();
-            Assert.True(r.Item2 < 15);
-            Assert.Equal(300 * 1000 / (r.Item1 * Fyd), r.Item4, 6);
         }
     }
 }

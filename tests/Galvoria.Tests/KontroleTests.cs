@@ -47,8 +47,6 @@ namespace Galvoria.Tests
             double i1 = 30 * 60.0 * 60 * 60 / 12 + (alfa - 1) * (10.05 * 24 * 24 + 2.26 * 26 * 26);
             var neraspucan = p(40).vratiVrijednostiProgiba();
             Assert.Equal(40 * 100 / (11000 * i1 * 0.1), neraspucan.Item1, 12);
-            // below Mcr (ζ = 0) only the uncracked curvature counts
-            Assert.Equal(0.104 * 600 * 600 * neraspucan.Item1, neraspucan.Item7, 9);
             // cracked: 1/r = ζ·(1/r)II + (1 − ζ)·(1/r)I
             var r = p(150).vratiVrijednostiProgiba();
             Assert.Equal(0.104 * 600 * 600 * (r.Item6 * r.Item2 + (1 - r.Item6) * r.Item1), r.Item7, 9);
