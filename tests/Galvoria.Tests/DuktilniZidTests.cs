@@ -13,7 +13,7 @@ namespace Galvoria.Tests
     {
         public DuktilniZidTests() => Pomoc.HrKultura();
 
-        private static Duktilni_zidovi___EC8 Zid(string ned, string t1 = "0,4", string q0 = "3")
+        private static Duktilni_zidovi___EC8 Zid(string ned, string t1 = "0,4", string q0 = "3", string lw = "300", string hw = "30")
         {
             var u = new UlazniParametriEC8();
             u.Show();
@@ -30,11 +30,11 @@ namespace Galvoria.Tests
             u.Dispose();
             Pomoc.Upisi(f, "txtMomentSavijanja", "2000");
             Pomoc.Upisi(f, "txtUzduznaSilaNed", ned);
-            Pomoc.Upisi(f, "txtVisinaPresjekaLw", "300");
+            Pomoc.Upisi(f, "txtVisinaPresjekaLw", lw);
             Pomoc.Upisi(f, "txtSirinaPresjekaBw", "25");
             Pomoc.Upisi(f, "txtTezisteVlakD1", "10");
             Pomoc.Upisi(f, "txtZasSlojC", "3");
-            Pomoc.Upisi(f, "txtUkVisinaZidaHw", "30");
+            Pomoc.Upisi(f, "txtUkVisinaZidaHw", hw);
             Pomoc.Odaberi(f, "cbKlasaBetona", 4);
             Pomoc.Odaberi(f, "cbKlasaCelika", 0);
             Pomoc.Odaberi(f, "cbDefArmature", 1);
@@ -63,9 +63,9 @@ namespace Galvoria.Tests
         });
 
         // νd < 0,15 up to the chosen reinforcement and stirrups
-        private static Duktilni_zidovi___EC8 Armiran()
+        private static Duktilni_zidovi___EC8 Armiran(string lw = "300", string hw = "30")
         {
-            var f = Zid("-1000");
+            var f = Zid("-1000", lw: lw, hw: hw);
             Pomoc.Klik(f, "btnIzracunaj");
             Pomoc.Klik(f, "btnUzduznaArmatura");
             Pomoc.Klik(f, "btnPoprecnaArmatura");
@@ -130,13 +130,8 @@ namespace Galvoria.Tests
         public void PoprecnaArmaturaIKriticnaVisinaZaNiDManjiOd015()
         {
             using (var d = new Dijalozi(Armatura(6, "16", "Q-283"), Vilice))
-            using (var f = Zid("-1000"))
+            using (var f = Armiran("250", "33"))
             {
-                Pomoc.Upisi(f, "txtVisinaPresjekaLw", "250");
-                Pomoc.Upisi(f, "txtUkVisinaZidaHw", "33");
-                Pomoc.Klik(f, "btnIzracunaj");
-                Pomoc.Klik(f, "btnUzduznaArmatura");
-                Pomoc.Klik(f, "btnPoprecnaArmatura");
                 Assert.Equal("Odabrana poprečna armatura Asw = Φ8/20 - Reznost vilica (2)", Pomoc.Tekst(f, "lblOdabranaPoprecnaArm"));
                 Pomoc.Klik(f, "btnProvjeraDuktilnosti");
                 // hcr = max(lw, Hw/6) = 550 cm, bounded by 2·lw = 500 below 2·hs = 600 for 10 storeys
