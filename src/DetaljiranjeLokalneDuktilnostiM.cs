@@ -111,11 +111,13 @@ namespace Galvoria
         }
         private double _faktorDuktilnostiMiTheta()
         {
-            // For T1 < Tc the factor grows with Tc/T1. A T1 of 0 gives infinity.
+            // For T1 < Tc the factor grows with Tc/T1. A T1 of 0 gives infinity. q0 is scaled by
+            // MEd/MRd at the wall's base.
+            double q0 = osnFaktorPonasanjaQ0 * momentSavijanjaMed / momentNosivostiMrd;
             if (prviPeriodT1 >= periodTc)
-                faktorDuktilnostiMiTheta = 1.5 * (2d * osnFaktorPonasanjaQ0 - 1d);
+                faktorDuktilnostiMiTheta = 1.5 * (2d * q0 - 1d);
             else
-                faktorDuktilnostiMiTheta = 1.5 * (1d + 2d * (osnFaktorPonasanjaQ0 - 1d) * periodTc / prviPeriodT1);
+                faktorDuktilnostiMiTheta = 1.5 * (1d + 2d * (q0 - 1d) * periodTc / prviPeriodT1);
             return faktorDuktilnostiMiTheta;
         }
         private double _neutralnaOsXu()

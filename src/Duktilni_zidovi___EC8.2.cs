@@ -498,10 +498,9 @@ namespace Galvoria
                                 lokalnaDuktilnost.AppendLine();
                                 lokalnaDuktilnost.AppendLine("Proračunata vrijednost izraza:");
                                 // The computed third Lcr term is printed against the assumed Lcr,
-                                // followed by a fixed "condition satisfied" line; the text does
-                                // not change with the comparison.
-                                lokalnaDuktilnost.AppendLine().AppendEquation("x_u*(1-0,0035/ε_cu2c) = " + kriticnaDuljinaLcrKonacna.ToString("F2") + " cm > " + duljinaKritZoneLcr.ToString("F2") + " cm ");
-                                lokalnaDuktilnost.AppendLine("Uvjet je zadovoljen!").Bold();
+                                // which satisfies the condition when it is not the smaller.
+                                lokalnaDuktilnost.AppendLine().AppendEquation("x_u*(1-0,0035/ε_cu2c) = " + kriticnaDuljinaLcrKonacna.ToString("F2") + (kriticnaDuljinaLcrKonacna <= duljinaKritZoneLcr ? " cm ≤ " : " cm > ") + duljinaKritZoneLcr.ToString("F2") + " cm ");
+                                lokalnaDuktilnost.AppendLine(kriticnaDuljinaLcrKonacna <= duljinaKritZoneLcr ? "Uvjet je zadovoljen!" : "Uvjet nije zadovoljen!").Bold();
                                 lokalnaDuktilnost.AppendLine();
                                 lokalnaDuktilnost.AppendLine("6.2. Tablični prikaz rezultata detaljiranja").Italic().Bold().FontSize(12);
                                 // The detailing table is only placed here, inside the νd ≥ 0.15
@@ -763,8 +762,8 @@ namespace Galvoria
                                 lokalnaDuktilnost.AppendLine().AppendEquation("α = α_n*α_s").Bold();
                                 lokalnaDuktilnost.AppendLine().AppendEquation("α_n = 1 - nΣbi²/(6b_0*h_0)");
                                 lokalnaDuktilnost.AppendLine().AppendEquation("α_s = (1 - s/2b_0)(1 - s/2h_0)");
-                                lokalnaDuktilnost.AppendLine().AppendEquation("x_u*(1-0,0035/ε_cu2c) = " + kriticnaDuljinaLcrKonacna.ToString("F2") + " cm > " + duljinaKritZoneLcr.ToString("F2") + " cm ");
-                                lokalnaDuktilnost.AppendLine("Uvjet je zadovoljen!").Bold();
+                                lokalnaDuktilnost.AppendLine().AppendEquation("x_u*(1-0,0035/ε_cu2c) = " + kriticnaDuljinaLcrKonacna.ToString("F2") + (kriticnaDuljinaLcrKonacna <= duljinaKritZoneLcr ? " cm ≤ " : " cm > ") + duljinaKritZoneLcr.ToString("F2") + " cm ");
+                                lokalnaDuktilnost.AppendLine(kriticnaDuljinaLcrKonacna <= duljinaKritZoneLcr ? "Uvjet je zadovoljen!" : "Uvjet nije zadovoljen!").Bold();
                                 lokalnaDuktilnost.AppendLine();
                                 lokalnaDuktilnost.AppendLine("6.2. Tablični prikaz rezultata detaljiranja").Italic().Bold().FontSize(12);
                                 lokalnaDuktilnost.InsertTableAfterSelf(t4);

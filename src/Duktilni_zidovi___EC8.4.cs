@@ -385,12 +385,15 @@ namespace Galvoria
 							}
 						}
 					}
-					catch (Exception)
+					catch (System.IO.IOException)
 					{
-						// Every exception from loading, building, saving or opening ends up here.
-						// The user always sees the same message, which names the file, whatever
-						// the actual cause was.
+						// A file that cannot be read or written is taken to be open in Word, and the
+						// message names it.
 						MessageBox.Show("Potrebno je ugasiti otvoreni word dokument prije nastavka!\r\nZatvoriti dokument " + openFileDialog.FileName, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					}
+					catch (Exception ex)
+					{
+						MessageBox.Show("Greška: " + ex, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 			}

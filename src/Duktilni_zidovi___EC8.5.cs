@@ -62,7 +62,7 @@ namespace Galvoria
                 {
                     // The .syn format is one header line followed by 22 values, 23 lines in all.
                     // The values must be read in exactly the order tsSave_Click writes them.
-                    StreamReader sr = new StreamReader(File.OpenRead(ofd.FileName));
+                    using StreamReader sr = new StreamReader(File.OpenRead(ofd.FileName));
                     ofdString = sr.ReadLine();
 
                     // The header names the window that saved the file. A file from another window
@@ -187,8 +187,8 @@ namespace Galvoria
 
                 if (sfdStrenost.ShowDialog() == DialogResult.OK)
                 {
-                    // The whole window image goes on one A1 page.
-                    Document GalvoriaPdfDocument = new Document(PageSize.A1, bounds.Left, bounds.Right, bounds.Top, bounds.Bottom);
+                    // The whole window image goes on one A1 page with the default margins.
+                    Document GalvoriaPdfDocument = new Document(PageSize.A1);
                     PdfWriter.GetInstance(GalvoriaPdfDocument, new FileStream(sfdStrenost.FileName, FileMode.Create));
                     GalvoriaPdfDocument.Open();
 

@@ -28,6 +28,11 @@ namespace Galvoria
                     {
                         usvojeniAs1 = formaOdabirArmatureEC8.returnOdabranAs1EC8;
                         usvojenaMrezArm = formaOdabirArmatureEC8.returnOdabranaMrezaEC8;
+                        // A rejected choice leaves no earlier choice shown and no shear to compute.
+                        btnPoprecnaArmatura.Enabled = false;
+                        grpbDetaljiranjeGlobal.Hide();
+                        lblOdabranaArmaturaAs.Hide();
+                        lblOdabranaMrezastaArm.Hide();
 
                         // The chosen bar area may fall short of the computed racunskiAs1 by less
                         // than 0.02 cm². The chosen mesh (cm²/m) over the wall's length lw must be
@@ -98,7 +103,7 @@ namespace Galvoria
 
                 // The dialog receives staticPoprecna so that a previous shear choice is shown
                 // again when it reopens.
-                Proracun_na_poprecnu_silu _ProracunNaPoprecnuSilu = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaBw, totalArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, finalBrojSrezno, staticPoprecna, indexBetona, indexCelika);
+                using Proracun_na_poprecnu_silu _ProracunNaPoprecnuSilu = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaBw, totalArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, finalBrojSrezno, staticPoprecna, indexBetona, indexCelika);
                 DialogResult result = _ProracunNaPoprecnuSilu.ShowDialog();
                 // Cancel is treated like OK, so values are read back even when the dialog is
                 // closed without confirming.
@@ -144,7 +149,7 @@ namespace Galvoria
                 {
                     // Bar count, diameters and number of cuts are truncated to int here.
                     // Fractional values from the selection forms lose their decimals.
-                    FaktorDjelotvornostiOvijanja faktorDjelotovrnostiOvijanja = new FaktorDjelotvornostiOvijanja(sirinaPresjekaBw, (int)brojSipkiAs1, (int)odabranProfilAs1, duljinaKritZoneLcr, (int)reznosSpona, razmakSpona, (int)profilSpona, debljinaZastSlojaC, staticSpremljenoOvijanje);
+                    using FaktorDjelotvornostiOvijanja faktorDjelotovrnostiOvijanja = new FaktorDjelotvornostiOvijanja(sirinaPresjekaBw, (int)brojSipkiAs1, (int)odabranProfilAs1, duljinaKritZoneLcr, (int)reznosSpona, razmakSpona, (int)profilSpona, debljinaZastSlojaC, staticSpremljenoOvijanje);
                     DialogResult result = faktorDjelotovrnostiOvijanja.ShowDialog();
                     if (result == DialogResult.OK)
                     {
@@ -509,7 +514,7 @@ namespace Galvoria
 
             lblKonacanRezultatDetaljiranja.Text = alfaOmegaWdKonacni.ToString("F3") + " > " + alphaWwd.ToString("F3") + " --> Zadovoljen uvjet ovojne armature!";
 
-            lblRacunLcr.Text = "Lcr (racunski) = " + kriticnaDuljinaLcrKonacna.ToString("F2") + " cm --> Pretpostavljeni Lcr zadovoljava!";
+            lblRacunLcr.Text = "Lcr (racunski) = " + kriticnaDuljinaLcrKonacna.ToString("F2") + (kriticnaDuljinaLcrKonacna <= duljinaKritZoneLcr ? " cm --> Pretpostavljeni Lcr zadovoljava!" : " cm --> Pretpostavljeni Lcr ne zadovoljava!");
 
             lblAlfaOmegaWd.Text = "αωwd = " + alfaOmegaWdKonacni.ToString("F3");
             lblOmegaWd.Text = "ωwd = " + omjerOvijenihSponaOmegaWd.ToString("F4");

@@ -48,7 +48,7 @@ namespace Galvoria
         private double sirinaPresjekaBw;
         private double duljinaKritZoneLcr;
         private double duljinaKritZoneLcrUvjet;
-        private double staticLcr;
+        private static double staticLcr;
 
         #endregion GLOBALVAR
 
@@ -56,7 +56,8 @@ namespace Galvoria
         {
             try
             {
-                // Empty or non-numeric text throws FormatException, which skips Close.
+                // Empty or non-numeric text throws FormatException, which skips Close and keeps
+                // the form open.
                 duljinaKritZoneLcr = Convert.ToDouble(txtLcr.Text);
                 // Mono raises FormClosed before this handler when the button's DialogResult
                 // closes the form, so the accepted value is handed back here as well.
@@ -65,8 +66,8 @@ namespace Galvoria
             }
             catch (FormatException f)
             {
-                Object.Equals("Error", f);
-                Object.Equals("Error", f);
+                this.DialogResult = DialogResult.None;
+                MessageBox.Show("Greška: " + f, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -372,7 +372,7 @@ namespace Galvoria
             // scaled to cm. Example: b₀ = 23,2 and ϕ16 give min{11,6; 17,5; 12,8} = 11,6 cm.
             double[] minParametri = { visinaJezgreB0 / 2, 17.5, 8 * odabranProfilAs * 0.1 };
 
-            lblDbl.Text = "d_bl = " + odabranProfilAs.ToString() + " cm";
+            lblDbl.Text = "d_bl = " + odabranProfilAs.ToString() + " mm";
             minVrijednost = minParametri.Min();
             lblBo.Text = "b₀ = " + visinaJezgreB0.ToString() + " cm";
             lblRezultatSEc8.Text = "s = min {" + (visinaJezgreB0 / 2).ToString() + "; 17,5; " + (odabranProfilAs * 8 * 0.1).ToString("F1") + "} (cm)";
@@ -632,19 +632,19 @@ namespace Galvoria
                     else
                     {
                         MessageBox.Show("Nije zadovoljen uvjet minimalnog razmaka spona!" + "\n\r" + "Razmak mora biti manji od " + minVrijednost.ToString("F2") + " cm", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        rb1Prijedlog.Checked = false;
+                        rb2UnosPojedinih.Checked = false;
                     }
                 }
                 else
                 {
                     MessageBox.Show("Pogrešan unos!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    rb1Prijedlog.Checked = false;
+                    rb2UnosPojedinih.Checked = false;
                 }
             }
             else
             {
                 MessageBox.Show("Unesi potrebne parametre!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                rb1Prijedlog.Checked = false;
+                rb2UnosPojedinih.Checked = false;
             }
         }
 
@@ -782,19 +782,19 @@ namespace Galvoria
                     else
                     {
                         MessageBox.Show("Nije zadovoljen uvjet minimalnog razmaka spona!" + "\n\r" + "Razmak mora biti manji od " + minVrijednost.ToString("F2") + " cm", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        rb1Prijedlog.Checked = false;
+                        rb3UnosSume.Checked = false;
                     }
                 }
                 else
                 {
                     MessageBox.Show("Pogrešan unos!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    rb1Prijedlog.Checked = false;
+                    rb3UnosSume.Checked = false;
                 }
             }
             else
             {
                 MessageBox.Show("Unesi potrebne parametre!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                rb1Prijedlog.Checked = false;
+                rb3UnosSume.Checked = false;
             }
         }
         private void txtSumaBi_KeyPress(object sender, KeyPressEventArgs e)
@@ -855,6 +855,7 @@ namespace Galvoria
                             // relies on proguscenjeSpona having run already, and every mode
                             // handler calls it before the calculation can be reached.
                             koeficijentAlfa();
+                            btnPrihvatiParametre.Show();
                         }
                         else if (rb2UnosPojedinih.Checked)
                         {

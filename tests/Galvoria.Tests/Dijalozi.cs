@@ -94,6 +94,17 @@ namespace Galvoria.Tests
 
         public static bool JePdf(string putanja) => File.ReadAllText(putanja).StartsWith("%PDF");
 
+        /// <summary>Whether the picture that the first page draws (w 0 0 h x y cm) lies inside the page.</summary>
+        public static bool SlikaNaStranici(string putanja)
+        {
+            var pdf = new iTextSharp.text.pdf.PdfReader(putanja);
+            var m = System.Text.RegularExpressions.Regex.Match(System.Text.Encoding.ASCII.GetString(pdf.GetPageContent(1)),
+                @"([\d.]+) 0 0 ([\d.]+) (-?[\d.]+) (-?[\d.]+) cm");
+            double[] v = Enumerable.Range(1, 4).Select(i => double.Parse(m.Groups[i].Value, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+            var stranica = pdf.GetPageSize(1);
+            return m.Success && v[2] >= 0 && v[3] >= 0 && v[2] + v[0] <= stranica.Width && v[3] + v[1] <= stranica.Height;
+        }
+
         /// <summary>The text of the saved document's body, its tables, pictures and footer.</summary>
         public static (string tekst, int tablica, int slika, string podnozje) ProcitajDocx(string putanja)
         {

@@ -113,7 +113,7 @@ namespace Galvoria.Tests
         public void OdabirArmatureOdbijaPremaluMrezu()
         {
             // Q-131 gives 1,31·3 = 3,93 cm² over the wall, less than 7,5; Q-283 gives 8,49
-            using (var d = new Dijalozi(Armatura(6, "14", "Q-131"), Armatura(6, "14", "Q-283")))
+            using (var d = new Dijalozi(Armatura(6, "14", "Q-131"), Armatura(6, "14", "Q-283"), Armatura(6, "14", "Q-131")))
             using (var f = Zid("-1000"))
             {
                 Pomoc.Klik(f, "btnIzracunaj");
@@ -123,6 +123,11 @@ namespace Galvoria.Tests
                 Assert.Equal("Odabrana uzdužna armatura: As = 9,24 cm²  -->  6Φ14", Pomoc.Tekst(f, "lblOdabranaArmaturaAs"));
                 Assert.Equal("Odabrana mrežasta armatura: Asv = 2,83 cm² -->  Q-283", Pomoc.Tekst(f, "lblOdabranaMrezastaArm"));
                 Assert.True(f.Controls.Find("btnPoprecnaArmatura", true)[0].Enabled);
+                // a rejected second choice takes back the first one and the shear step
+                Pomoc.Klik(f, "btnUzduznaArmatura");
+                Assert.Equal(2, d.Poruke.Count);
+                Assert.False(f.Controls.Find("btnPoprecnaArmatura", true)[0].Enabled);
+                Assert.False(f.Controls.Find("lblOdabranaArmaturaAs", true)[0].Visible);
             }
         }
 
@@ -150,33 +155,55 @@ namespace Galvoria.Tests
         [Fact]
         public void ZidSNiDVecimOd015IDuktilnost()
         {
-            // Ned = −2500 kN: νd = 0,167, Lcr assumed in EC8_PretpostavkaLcr as max(0,15·lw; 1,5·bw) = 45 cm;
-            // T1 = 0,6 s ≥ Tc and q0 = 2 give μθ = 1,5·(2q0 − 1) = 4,5
-            using (var d = new Dijalozi(Dijalozi.Forma<EC8_PretpostavkaLcr>(l => Pomoc.Klik(l, "btnLcr")),
+            // Ned = −2500 kN: νd = 0,167, Lcr assumed in EC8_PretpostavkaLcr as max(0,15·lw; 1,5·bw) = 45 cm
+            // after an empty entry is refused; T1 = 0,6 s ≥ Tc and q0 = 2 give μθ = 1,5·(2q0·MEd/MRd − 1)
+            bool lcrOstaje = false;
+            string izvjesce = Dijalozi.NovaDatoteka(".docx");
+            using (var d = new Dijalozi(Dijalozi.Forma<EC8_PretpostavkaLcr>(l =>
+                {
+                    Pomoc.Upisi(l, "txtLcr", "");
+                    Pomoc.Klik(l, "btnLcr");
+                    lcrOstaje = l.Visible;
+                    Pomoc.Upisi(l, "txtLcr", "45");
+                    Pomoc.Klik(l, "btnLcr");
+                }),
                 Armatura(4, "12", "Q-283"), Vilice,
                 Dijalozi.Forma<FaktorDjelotvornostiOvijanja>(o =>
                 {
                     Pomoc.Upisi(o, "txtS", "5");
                     Pomoc.Upisi(o, "txtReznost", "4");
+                    // a key typed in mode 2 hides the accept button; mode 1 shows it again
+                    Pomoc.Pozovi(o, "txtBix_KeyPress", null, new KeyPressEventArgs('5'));
                     ((RadioButton)o.Controls.Find("rb1Prijedlog", true)[0]).Checked = true;
                     Pomoc.Pozovi(o, "rb1Prijedlog_Click");
                     Pomoc.Klik(o, "btnPrihvatiParametre");
-                })))
+                }), Dijalozi.Datoteka(izvjesce)))
             using (var f = Zid("-2500", "0,6", "2"))
             {
                 Pomoc.Klik(f, "btnIzracunaj");
+                Assert.True(lcrOstaje);
+                Assert.StartsWith("Error: Greška: System.FormatException", d.Poruke.Single());
                 Assert.Equal("0,167", Pomoc.Tekst(f, "lblNiD"));
                 Assert.Equal("Lcr (pretp) = 45,0 cm", Pomoc.Tekst(f, "lblLcrit"));
                 Assert.Equal(0.005 * 25 * 45, Pomoc.Polje<double>(f, "minimalnaArmatura"), 9);
                 Pomoc.Klik(f, "btnUzduznaArmatura");
                 Pomoc.Klik(f, "btnPoprecnaArmatura");
                 Pomoc.Klik(f, "btnProvjeraDuktilnosti");
-                Assert.Equal(0, d.Preostalo);
-                Assert.True(d.Poruke.Single().StartsWith("Uspješan proračun!: Detaljiranje lokalne duktilnosti zadovoljava!"), d.Poruke.Single());
+                Assert.Equal(1, d.Preostalo);
+                Assert.True(d.Poruke.Last().StartsWith("Uspješan proračun!: Detaljiranje lokalne duktilnosti zadovoljava!"), d.Poruke.Last());
+                Assert.Equal(2, d.Poruke.Count);
                 Assert.EndsWith("--> Zadovoljen uvjet ovojne armature!", Pomoc.Tekst(f, "lblKonacanRezultatDetaljiranja"));
                 Assert.True(f.Controls.Find("grpbDetaljiranjeOvojneArm", true)[0].Visible);
-                Assert.Equal("μ_θ = 4,5000", Pomoc.Tekst(f, "lblFaktorMiTheta"));
+                Assert.Equal("μ_θ = " + (1.5 * (2 * 2 * 2000 / 6685.95 - 1)).ToString("F4"), Pomoc.Tekst(f, "lblFaktorMiTheta"));
+                // the computed Lcr is longer than the assumed 45 cm, on screen and in the report
+                Assert.Equal("Lcr (racunski) = 99,83 cm --> Pretpostavljeni Lcr ne zadovoljava!", Pomoc.Tekst(f, "lblRacunLcr"));
+                Pomoc.Upisi(f, "txtPozicija", "Z2");
+                ((CheckBox)f.Controls.Find("chbOpenNakonExport", true)[0]).Checked = false;
+                ((RadioButton)f.Controls.Find("rbExport1", true)[0]).PerformClick();
+                Pomoc.Klik(f, "btnExport");
             }
+            Assert.Contains("= 99,83 cm > 45,00 cm Uvjet nije zadovoljen!", Dijalozi.ProcitajDocx(izvjesce).tekst);
+            File.Delete(izvjesce);
         }
         // νd < 0,15 through to the export group
         private static Duktilni_zidovi___EC8 ZaIspis()
@@ -279,9 +306,10 @@ namespace Galvoria.Tests
                 Assert.Equal(2.0, Pomoc.Polje<double>(novi, "periodTd"));
                 Assert.Equal(1, Pomoc.Polje<int>(novi, "otvoriNoviProjekt"));
                 novi.Dispose();
+                // centred on a 1920 px screen, the window's bounds would leave the A1 page no width
                 Pomoc.Pozovi(f, "tsExportPdf_Click");
             }
-            Assert.True(Dijalozi.JePdf(putanja));
+            Assert.True(Dijalozi.SlikaNaStranici(putanja));
             File.Delete(putanja);
         }
 

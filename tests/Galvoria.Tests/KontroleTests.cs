@@ -94,7 +94,7 @@ namespace Galvoria.Tests
         [Fact]
         public void DuktilnostZidaKriticnaVisinaIFaktorDuktilnosti()
         {
-            // bw 25, lw 400, b0 19, Hs 3 m, Hw 30 m, q0 3, T1 0,4 < Tc 0,5, νd 0,1, ρv 0,005, fyd 434,78, fcd 20
+            // bw 25, lw 400, b0 19, Hs 3 m, Hw 30 m, q0 3, MEd 1000, MRd 1200, T1 0,4 < Tc 0,5, νd 0,1, ρv 0,005, fyd 434,78, fcd 20
             DetaljiranjeLokalneDuktilnostiM z(double t1, double n, double hs = 3, double hw = 30) =>
                 new DetaljiranjeLokalneDuktilnostiM(25, 400, 19, hs, hw, 3, 1000, 1200, t1, 0.5, 0.1, 0.005, 434.78, 20, 0.00217, 2, 10, 8, 60, n, 0.5);
             var r = z(0.4, 10).DetaljiranjeLokDuktilnosti();
@@ -103,16 +103,17 @@ namespace Galvoria.Tests
             // hcr = max(400; 900) is bounded by 2·lw = 800 below 2·Hs = 1000 (its warning on bw < Hs/15 closed)
             using (new Dijalozi())
                 Assert.Equal(800, z(0.4, 10, 5, 54).DetaljiranjeLokDuktilnosti().Item1);
-            Assert.Equal(1.5 * (1 + 2 * 2 * 0.5 / 0.4), r.Item2, 9);
+            // q0 scaled by MEd/MRd: 3·1000/1200 = 2,5
+            Assert.Equal(1.5 * (1 + 2 * 1.5 * 0.5 / 0.4), r.Item2, 9);
             Assert.Equal(0.005 * 434.78 / 20, r.Item4, 9);
             Assert.Equal((0.1 + r.Item4) * 25 * 400 / 19, r.Item3, 9);
             Assert.Equal(0.0035 + 0.1 * 0.5 * r.Item7, r.Item5, 12);
             var d = z(0.6, 4);
             var r2 = d.DetaljiranjeLokDuktilnosti();
-            // N ≤ 6 limits hcr to Hs; T1 ≥ Tc gives 1,5·(2·q0 − 1)
+            // N ≤ 6 limits hcr to Hs; T1 ≥ Tc gives 1,5·(2·2,5 − 1)
             Assert.Equal(300, r2.Item1);
-            Assert.Equal(7.5, r2.Item2, 9);
-            Assert.Equal(30 * 7.5 * (0.1 + r2.Item4) * 0.00217 * 25 / 19 - 0.035, d.NastavakDetaljiranjeLokDuktilnosti().Item1, 9);
+            Assert.Equal(6, r2.Item2, 9);
+            Assert.Equal(30 * 6 * (0.1 + r2.Item4) * 0.00217 * 25 / 19 - 0.035, d.NastavakDetaljiranjeLokDuktilnosti().Item1, 9);
         }
     }
 }
