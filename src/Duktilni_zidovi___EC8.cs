@@ -276,7 +276,7 @@ namespace Galvoria
         //Klasa Betona
         private void cbKlasaBetona_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranBetonString = ((KlasaBeton)cbKlasaBetona.SelectedItem)._NazivBetona;
+            odabranBetonString = (cbKlasaBetona.SelectedItem as KlasaBeton)?._NazivBetona;
 
             KlasaBeton klasaBetona = cbKlasaBetona.SelectedItem as KlasaBeton;
             if (klasaBetona != null)
@@ -287,7 +287,7 @@ namespace Galvoria
         }
         private void cbKlasaCelika_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranCelikString = ((KlasaCelik)cbKlasaCelika.SelectedItem)._NazivCelika;
+            odabranCelikString = (cbKlasaCelika.SelectedItem as KlasaCelik)?._NazivCelika;
 
             KlasaCelik klasaCelika = cbKlasaCelika.SelectedItem as KlasaCelik;
             if (klasaCelika != null)

@@ -351,7 +351,7 @@ namespace Galvoria {
             // picture is not a numbered section and leaves the counter alone.
             int docBrojac = 4;
             SaveFileDialog save = new SaveFileDialog();
-            save.Filter = "Word document file|*.docx|Rich text format|*.rtf";
+            save.Filter = "Word document file|*.docx";
             if (save.ShowDialog() == DialogResult.OK) {
 				// The using block disposes the document even when an exception leaves the block
 				// early.
@@ -1105,8 +1105,8 @@ namespace Galvoria {
                         p16.AppendLine("ν - redukcijski faktor za raspucali beton:").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                         // For example, fck = 30 gives 0.6·(1 − 0.12) = 0.53.
                         p16.AppendLine().AppendEquation("ν = 0,6*(1-f_ck/250) = " + koefNi.ToString("F2") + " MPa").FontSize(fontVelicina);
-                        p16.AppendLine("Ved = " + poprecnaSilaVed + " kN < Vrd,max = " + nosivostNaPopSiluVrdMax.ToString("F2")
-                                       + " kN  - Zadovoljen uvjet!").Bold().FontSize(fontVelicina).Font(new FontFamily(fontSelect));
+                        p16.AppendLine("Ved = " + poprecnaSilaVed + (poprecnaSilaVed < nosivostNaPopSiluVrdMax ? " kN < Vrd,max = " : " kN ≥ Vrd,max = ") + nosivostNaPopSiluVrdMax.ToString("F2")
+                                       + (poprecnaSilaVed < nosivostNaPopSiluVrdMax ? " kN  - Zadovoljen uvjet!" : " kN  - Nije zadovoljen uvjet!")).Bold().FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                         p16.AppendLine("ρmin - minimalni postotak armiranja ovisan o klasi betona: ρmin = " + roMin).FontSize(fontVelicina)
                             .Font(new FontFamily(fontSelect));
                         // The comparison is strict. A Ved exactly equal to Vrdc takes the branch
@@ -1301,9 +1301,9 @@ namespace Galvoria {
                             .Font(new FontFamily(fontSelect));
                         p14.AppendLine("Provjera uvjeta pukotina: Wg > Wk").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                         p14.AppendLine();
-                        p14.AppendLine("Wg = 0,3 mm   >   " + racunskaSirinaPukotineWk.ToString("F3") + " mm").Bold().FontSize(heading3ManjiFont)
+                        p14.AppendLine((racunskaSirinaPukotineWk < 0.3 ? "Wg = 0,3 mm   >   " : "Wg = 0,3 mm   ≤   ") + racunskaSirinaPukotineWk.ToString("F3") + " mm").Bold().FontSize(heading3ManjiFont)
                             .Font(new FontFamily(fontSelect));
-                        p14.AppendLine("Pukotine zadovoljavaju!").Bold().FontSize(heading3ManjiFont).Font(new FontFamily(fontSelect));
+                        p14.AppendLine(racunskaSirinaPukotineWk < 0.3 ? "Pukotine zadovoljavaju!" : "Pukotine ne zadovoljavaju!").Bold().FontSize(heading3ManjiFont).Font(new FontFamily(fontSelect));
                     }
                     Paragraph p10 = document.InsertParagraph();
 

@@ -210,9 +210,8 @@ namespace Galvoria
                         zetaRacunska = 1 - kARacunski * ksiRacunski;
                         miSdCrtica = 0.85 * alphaVRacunski * ksiRacunski * zetaRacunska;
                         // The first trial within 0.01 of the calculated miSd is accepted; if none
-                        // matches, the loop ends and the limit values set above are returned with
-                        // racunskiAs1 unchanged.
-                        if (Math.Abs(miSdCrtica - izracunatiMiSd) < 0.01)
+                        // matches, the last trial (20 per mille, the smallest miSd searched) is.
+                        if (Math.Abs(miSdCrtica - izracunatiMiSd) < 0.01 || pretpostavkaEpsilonS1 + 0.01 > 20)
                         {
                             epsilonS1 = pretpostavkaEpsilonS1;
                             zetaLim = zetaRacunska;
@@ -279,7 +278,7 @@ namespace Galvoria
                         alphaVRacunski = (3 * epsilonC2 - 2) / (3 * epsilonC2);
                         zetaRacunska = 1 - kARacunski * ksiRacunski;
                         miSdCrtica = 0.85 * alphaVRacunski * ksiRacunski * zetaRacunska;
-                        if (Math.Abs(miSdCrtica - izracunatiMiSd) < 0.01)
+                        if (Math.Abs(miSdCrtica - izracunatiMiSd) < 0.01 || pretpostavkaEpsilonS1 + 0.01 > 20)
                         {
                             epsilonS1 = pretpostavkaEpsilonS1;
                             zetaLim = zetaRacunska;

@@ -150,10 +150,9 @@ namespace Galvoria
                     zetaRacunska = 1 - kARacunski * ksiRacunski;
                     miSdCrtica = 0.85 * alphaVRacunski * ksiRacunski * zetaRacunska;
 
-                    // The first trial within 0.01 is accepted. With no match the loop ends and the
-                    // last trial values of ksi and zeta are returned, with As1, z and x left
-                    // unset.
-                    if (Math.Abs(miSdCrtica - izracunatiMiSd) < 0.01)
+                    // The first trial within 0.01 is accepted. With no match the last trial (3.5,
+                    // the largest miSd searched) is.
+                    if (Math.Abs(miSdCrtica - izracunatiMiSd) < 0.01 || pretpostavkaEpsilonC2 + 0.01 > 3.5)
                     {
                         epsilonC2 = pretpostavkaEpsilonC2;
                         zeta = zetaRacunska;

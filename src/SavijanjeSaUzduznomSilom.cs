@@ -520,7 +520,7 @@ namespace Galvoria
             tezisteVlacneZoneD1 = Convert.ToDouble(txtTezisteVlakD1.Text);
             tezisteTlacneZoneD2 = Convert.ToDouble(txtTezisteTlakD2.Text);
 
-            bool spremi = Double.TryParse(txtUzduznaSilaNed.Text, out uzduznaSilaNed);
+            uzduznaSilaNed = Convert.ToDouble(txtUzduznaSilaNed.Text);
             // d is the effective depth, measured from the compressed edge to the centroid of the
             // tension reinforcement.
             statVisinaPresjekaD = visinaPresjekaH - tezisteVlacneZoneD1;

@@ -267,7 +267,7 @@ namespace Galvoria
 
                 // The current shear state is passed in and taken back only when the dialog returns
                 // OK. A cancel keeps the earlier shear results.
-                Proracun_na_poprecnu_silu imeTestForm = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaB, ukupnaArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, staticPoprecna, getBetonIndex, getCelikIndex);
+                using Proracun_na_poprecnu_silu imeTestForm = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaB, ukupnaArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, staticPoprecna, getBetonIndex, getCelikIndex);
                 DialogResult dr = imeTestForm.ShowDialog();
 
                 if (dr == DialogResult.OK)
@@ -554,7 +554,7 @@ namespace Galvoria
 
         private void cbKlasaBetona_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranBetonString = ((KlasaBeton)cbKlasaBetona.SelectedItem)._NazivBetona;
+            odabranBetonString = (cbKlasaBetona.SelectedItem as KlasaBeton)?._NazivBetona;
             KlasaBeton item = cbKlasaBetona.SelectedItem as KlasaBeton;
             // The design strength is recomputed from fck for the new class before the dependent
             // results are disabled.
@@ -566,7 +566,7 @@ namespace Galvoria
         
         private void cbKlasaCelika_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranCelikString =  ((KlasaCelik)cbKlasaCelika.SelectedItem)._NazivCelika;
+            odabranCelikString =  (cbKlasaCelika.SelectedItem as KlasaCelik)?._NazivCelika;
             KlasaCelik item = cbKlasaCelika.SelectedItem as KlasaCelik;
             if (item != null) IzracunFydCelik(item._Fyk.ToString());
             
@@ -691,7 +691,7 @@ namespace Galvoria
 
                 // Lines are read in exactly the order tsSave writes them, and the first line must
                 // be the header. A shorter file gives null for the missing lines.
-                StreamReader sr = new StreamReader(File.OpenRead(ofd.FileName));
+                using StreamReader sr = new StreamReader(File.OpenRead(ofd.FileName));
                 ofdString = sr.ReadLine();
                 if (ofdString == "Dimenzioniranje pravokutnog presjeka")
                 {
@@ -778,7 +778,7 @@ namespace Galvoria
                 sfd.Filter = "Pdf image document|*.pdf";
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    Document document = new Document(PageSize.A1, bounds.Left, bounds.Right, bounds.Top, bounds.Bottom);
+                    Document document = new Document(PageSize.A1);
                     PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(sfd.FileName, FileMode.Create));
                     document.Open();
                     iTextSharp.text.Image image = iTextSharp.text.Image.GetInstance(filename2);

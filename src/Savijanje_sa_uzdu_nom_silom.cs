@@ -18,7 +18,7 @@ namespace Galvoria
             {
                 SaveFileDialog save = new SaveFileDialog();
                 // The first filter entry is the default choice in the dialog.
-                save.Filter = "Word document file|*.docx|Rich text format|*.rtf";
+                save.Filter = "Word document file|*.docx";
                 // Cancelling the dialog creates no file and opens nothing.
                 if (save.ShowDialog() == DialogResult.OK)
                 {
@@ -257,7 +257,7 @@ namespace Galvoria
                                 // Both branches of this test print the same parameters and compute
                                 // MrdMax the same way. They differ only in the blank line after
                                 // MrdMax and in some labels and equation texts further down.
-                                if (cvrstocaBetonaFcd <= 35.1)
+                                if (cvrstocaBetonaFck <= 35.1)
                                 {
                                     //Određivanje momenta equiliberija mrdlim za različite klase betona
                                     sadrzajDocX.AppendLine("Za deformacija betona: 3,5%");
@@ -297,7 +297,7 @@ namespace Galvoria
                                         sadrzajDocX.AppendLine("Meds = " + momentSavijanjaMeds.ToString("F2") + " kNm  >  MrdMax = " + momentSavijanjaMrd.ToString("F2") + " kNm").Bold();
                                         sadrzajDocX.AppendLine("Nosivost presjeka je manja od djelujućeg računskog momenta! Potrebno armirati vlačnu i tlačnu zonu presjeka!").Bold();
                                         sadrzajDocX.AppendLine("Računska armatura vlačne zone:");
-                                        sadrzajDocX.AppendLine().AppendEquation("A_s1 = A_s1 = M_Eds/(ζ_lim*d*f_yd) + (M_Eds-M_RdLim)/((d-d_2)*f_yd) - N_Ed/f_yd = " + racunskiAs1.ToString("F2") + " cm²");
+                                        sadrzajDocX.AppendLine().AppendEquation("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Eds-M_RdLim)/((d-d_2)*f_yd) - N_Ed/f_yd = " + racunskiAs1.ToString("F2") + " cm²");
                                         sadrzajDocX.AppendLine("MrdMax < Meds - Nosivost presjeka nije zadovoljena! Potrebna računska armatura u tlačnoj zoni!");
                                         sadrzajDocX.AppendLine("Računska armatura tlačne zone:");
                                         sadrzajDocX.AppendLine().AppendEquation("A_s2 = (M_Eds-M_RdLim)/((d-d_2)*σ_s2) - N_Ed/f_yd = " + racunskiAs2.ToString("F2") + " cm²");
@@ -314,7 +314,7 @@ namespace Galvoria
                                 {
                                     //Određivanje momenta equiliberija mrdlim za različite klase betona
                                     sadrzajDocX.AppendLine("Za deformacija betona: 3,5%");
-                                    sadrzajDocX.AppendLine("Izračunati parametri za klase betona ≤ C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = " + ksiRacunski.ToString("F3") + " ;    ζlim = " + zetaRacunska.ToString("F3") +
+                                    sadrzajDocX.AppendLine("Izračunati parametri za klase betona > C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = " + ksiRacunski.ToString("F3") + " ;    ζlim = " + zetaRacunska.ToString("F3") +
                                                            " ;    x = " + xNeutralnaOs.ToString("F3") + " cm ;    z = " + zKrakSila.ToString("F3") + " cm ;    μsds = " + miSdCrtica.ToString("F3"));
 
                                     momentSavijanjaMrd = miSdCrtica * Math.Pow(statVisinaPresjekaD, 2) * sirinaPresjekaB * cvrstocaBetonaFcd / 1000;
@@ -347,7 +347,7 @@ namespace Galvoria
                                         sadrzajDocX.AppendLine("Meds = " + momentSavijanjaMeds.ToString("F2") + " kNm  >  MrdMax = " + momentSavijanjaMrd.ToString("F2") + " kNm").Bold();
                                         sadrzajDocX.AppendLine("Nosivost presjeka je manja od djelujućeg računskog momenta! Potrebno armirati vlačnu i tlačnu zonu presjeka!").Bold();
                                         sadrzajDocX.AppendLine("Računska armatura vlačne zone:");
-                                        sadrzajDocX.AppendLine().AppendEquation("A_s1 = M_Eds/(ζ_lim*d*f_yd) + (M_Eds-M_RdLim)/((d-d_2)*f_yd) - N_Ed/f_yd" + racunskiAs1.ToString("F2") + " cm²");
+                                        sadrzajDocX.AppendLine().AppendEquation("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Eds-M_RdLim)/((d-d_2)*f_yd) - N_Ed/f_yd = " + racunskiAs1.ToString("F2") + " cm²");
                                         sadrzajDocX.AppendLine("MrdMax < Meds - Nosivost presjeka nije zadovoljena! Potrebna računska armatura u tlačnoj zoni!");
                                         sadrzajDocX.AppendLine("Računska armatura tlačne zone:");
                                         sadrzajDocX.AppendLine().AppendEquation("A_s2 = (M_Eds-M_RdLim)/((d-d_2)*σ_s2) - N_Ed/f_yd = " + racunskiAs2.ToString("F2") + " cm²");
@@ -453,7 +453,7 @@ namespace Galvoria
                             #region Deformacija betona
                             if (rbDefBeton.Checked)
                             {
-                                if (cvrstocaBetonaFcd <= 35.1)
+                                if (cvrstocaBetonaFck <= 35.1)
                                 {
                                     //Određivanje momenta equiliberija mrdlim za različite klase betona
                                     sadrzajDocX.AppendLine("Za deformacija betona: 3,5%");
@@ -490,7 +490,7 @@ namespace Galvoria
                                         sadrzajDocX.AppendLine("Med = " + momentSavijanjaMeds.ToString("F2") + " kNm  >  MrdMax = " + momentSavijanjaMrd.ToString("F2") + " kNm").Bold();
                                         sadrzajDocX.AppendLine("Nosivost presjeka je manja od djelujućeg računskog momenta! Potrebno armirati vlačnu i tlačnu zonu presjeka!").Bold();
                                         sadrzajDocX.AppendLine("Računska armatura vlačne zone:");
-                                        sadrzajDocX.AppendLine().AppendEquation("A_s1 = M_Ed/(ζ_lim*d*f_yd) + (M_Ed-M_RdLim)/((d-d_2)*f_yd) = " + racunskiAs1.ToString("F2") + " cm²");
+                                        sadrzajDocX.AppendLine().AppendEquation("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Ed-M_RdLim)/((d-d_2)*f_yd) = " + racunskiAs1.ToString("F2") + " cm²");
                                         sadrzajDocX.AppendLine("MrdMax < Med - Nosivost presjeka nije zadovoljena! Potrebna računska armatura u tlačnoj zoni!");
                                         sadrzajDocX.AppendLine("Računska armatura tlačne zone:");
                                         sadrzajDocX.AppendLine().AppendEquation("A_s2 = (M_Ed-M_RdLim)/((d-d_2)*σ_s2) = " + racunskiAs2.ToString("F2") + " cm²");
@@ -507,7 +507,7 @@ namespace Galvoria
                                 {
                                     //Određivanje momenta equiliberija mrdlim za različite klase betona
                                     sadrzajDocX.AppendLine("Za deformacija betona: 3,5%");
-                                    sadrzajDocX.AppendLine("Izračunati parametri za klase betona ≤ C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = " + ksiRacunski.ToString("F3") + " ;    ζlim = " + zetaRacunska.ToString("F3") +
+                                    sadrzajDocX.AppendLine("Izračunati parametri za klase betona > C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = " + ksiRacunski.ToString("F3") + " ;    ζlim = " + zetaRacunska.ToString("F3") +
                                                            " ;    x = " + xNeutralnaOs.ToString("F3") + " cm ;    z = " + zKrakSila.ToString("F3") + " cm ;    μsds = " + miSdCrtica.ToString("F3"));
 
                                     // Same MrdMax computation as the other branch of the
@@ -541,7 +541,7 @@ namespace Galvoria
                                         sadrzajDocX.AppendLine("Med = " + momentSavijanjaMedGSN.ToString("F2") + " kNm  >  MrdMax = " + momentSavijanjaMrd.ToString("F2") + " kNm").Bold();
                                         sadrzajDocX.AppendLine("Nosivost presjeka je manja od djelujućeg računskog momenta! Potrebno armirati vlačnu i tlačnu zonu presjeka!").Bold();
                                         sadrzajDocX.AppendLine("Računska armatura vlačne zone:");
-                                        sadrzajDocX.AppendLine().AppendEquation("A_s1 = M_Ed/(ζ_lim*d*f_yd) + (M_Ed-M_RdLim)/((d-d_2)*f_yd) = " + racunskiAs1.ToString("F2") + " cm²");
+                                        sadrzajDocX.AppendLine().AppendEquation("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Ed-M_RdLim)/((d-d_2)*f_yd) = " + racunskiAs1.ToString("F2") + " cm²");
                                         sadrzajDocX.AppendLine("MrdMax < Med - Nosivost presjeka nije zadovoljena! Potrebna računska armatura u tlačnoj zoni!");
                                         sadrzajDocX.AppendLine("Računska armatura tlačne zone:");
                                         sadrzajDocX.AppendLine().AppendEquation("A_s2 = (M_Ed-M_RdLim)/((d-d_2)*σ_s2) = " + racunskiAs2.ToString("F2") + " cm²");

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Galvoria
 {
@@ -7,8 +8,9 @@ namespace Galvoria
         public static double ToDouble(this string str)
         {
             double ret;
-            // Unparseable text yields 0, since the TryParse result is ignored.
-            double.TryParse(str.Replace(',', '.'), out ret);
+            // Unparseable text yields 0, since the TryParse result is ignored. The comma is made a
+            // dot, so the dot is read as the decimal mark in any culture.
+            double.TryParse(str.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out ret);
             return ret;
         }
     }

@@ -52,6 +52,13 @@ namespace Galvoria.Tests
                 // As2 below the minimum ρmin·b·h = 0,0011·30·60
                 Assert.Equal("Konstruktivna armatura tlačne zone (As₂) je: 1,98 cm²", Pomoc.Tekst(f, "lblTextPotrebnaArm2"));
                 Assert.True(f.Controls.Find("lblTextArmEpsilonC2", true)[0].Visible);
+                // an axial force that does not parse is refused, not taken as 0
+                using (var d = new Dijalozi())
+                {
+                    Pomoc.Upisi(f, "txtUzduznaSilaNed", "1-");
+                    Pomoc.Pozovi(f, "btnIzracunajMiSd_Click");
+                    Assert.StartsWith("Error: Greška: System.FormatException", d.Poruke.Single());
+                }
             }
         }
 
@@ -172,7 +179,8 @@ namespace Galvoria.Tests
         public void SpremanjeIOtvaranjeProjekta()
         {
             string putanja = Dijalozi.NovaDatoteka(".syn");
-            using (var d = new Dijalozi(Dijalozi.Datoteka(putanja), Dijalozi.Datoteka(putanja)))
+            string kratka = Dijalozi.NovaDatoteka(".syn");
+            using (var d = new Dijalozi(Dijalozi.Datoteka(putanja), Dijalozi.Datoteka(putanja), Dijalozi.Datoteka(kratka)))
             {
                 using (var f = Izracunata("Stup"))
                     Pomoc.Pozovi(f, "tsSave_Click");
@@ -185,10 +193,16 @@ namespace Galvoria.Tests
                     Assert.Equal("30", Pomoc.Tekst(g, "txtSirinaPresjekaB"));
                     Assert.Equal("B 500B", Pomoc.Tekst(g, "cbKlasaCelika"));
                     Assert.Equal("0,1102", Pomoc.Tekst(g, "lblMiSd"));
+                    Assert.Empty(d.Poruke);
+                    // a file cut short after d2 leaves the classes unchosen
+                    File.WriteAllLines(kratka, File.ReadAllLines(putanja).Take(7));
+                    Pomoc.Pozovi(g, "tsOpen_Click");
+                    Assert.Null(((ComboBox)g.Controls.Find("cbKlasaBetona", true)[0]).SelectedItem);
+                    Assert.Equal("Error: Unesi potrebne parametre!!", d.Poruke.Single());
                 }
-                Assert.Empty(d.Poruke);
             }
             File.Delete(putanja);
+            File.Delete(kratka);
         }
 
         [Fact]
@@ -202,9 +216,10 @@ namespace Galvoria.Tests
                 var novi = Application.OpenForms.OfType<Savijanje_sa_uzdužnom_silom>().Single(x => x != f);
                 Assert.Equal("Stup", Pomoc.Polje<string>(novi, "gredaIliStup"));
                 novi.Dispose();
+                // centred on a 1920 px screen, the window's bounds would leave the A1 page no width
                 Pomoc.Pozovi(f, "tsExportPdf_Click");
             }
-            Assert.True(Dijalozi.JePdf(putanja));
+            Assert.True(Dijalozi.SlikaNaStranici(putanja));
             File.Delete(putanja);
         }
 

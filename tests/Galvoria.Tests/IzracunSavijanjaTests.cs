@@ -21,6 +21,11 @@ namespace Galvoria.Tests
             var r = new IzracunArmPrekoDefBetona(600, 60, miSd, 55, Fyd, 5, 30, 20, 30, Es).proracunArmaturaBeton();
             Assert.Equal(30.089, r.Item3, 3);
             Assert.Equal(6.587, r.Item4, 3);
+            // C40 (ξlim = 0,35) with d2 = 8: εs2 = (x − d2)/x·3,5 below fyd/Es, so σs2 = Es·εs2
+            var c = new IzracunArmPrekoDefBetona(600, 60, miSd, 55, Fyd, 8, 30, 20, 40, Es).proracunArmaturaBeton();
+            double x = 0.35 * 55, epsS2 = (x - 8) / x * 3.5;
+            double medLim = new IzracunArmPrekoDefBetona(55, 30, 20, 40).momentNosivostiMrdLim();
+            Assert.Equal((600 - medLim) * 1000 / (47 * Es * epsS2 / 1000), c.Item4, 6);
         }
 
         [Fact]
@@ -32,6 +37,14 @@ namespace Galvoria.Tests
             // As1 on the lever arm the strain search settled on
             Assert.Equal(200 * 1000 / (r.Item1 * Fyd), r.Item3, 6);
             Assert.InRange(r.Item6, 4, 20);
+            // μsd = 0,055 is below what 20 ‰ reaches, in both class ranges: the search ends on 20 ‰
+            double maliMiSd = 100 * 1000 / (30 * 55 * 55 * 20.0), ksi = 3.5 / 23.5, zeta = 1 - 0.416 * ksi;
+            foreach (double fck in new[] { 30.0, 40.0 })
+            {
+                var m = new IzracunArmPrekoDefBetona(100, 60, maliMiSd, 55, Fyd, 5, 30, 20, fck, Es).proracunArmaturaBeton();
+                Assert.Equal(ksi, m.Item2, 3);
+                Assert.Equal(100 * 1000 / (zeta * 55 * Fyd), m.Item3, 2);
+            }
         }
 
         [Fact]
@@ -51,6 +64,17 @@ namespace Galvoria.Tests
             Assert.Equal(3.5, r.Item3);
             Assert.Equal(3.5 / 13.5, r.Item6, 6);
             Assert.True(r.Item5 > 0);
+            // μsd = 0,2 under a maximum of 0,252 lies above what 3,5 ‰ reaches at 10 ‰: the search ends on 3,5 ‰
+            var g = new IzracunArmPrekoDefCelika(363, 60, 0.252, 0.2, 10, 55, 5, 30, Fyd, Es, 20).proracunArmaturaCelik();
+            Assert.Equal(3.5, g.Item3, 6);
+            Assert.Equal(363 * 1000 / (g.Item7 * 55 * Fyd), g.Item4, 6);
+        }
+
+        [Fact]
+        public void DecimalniZarezUSvakojKulturi()
+        {
+            Pomoc.HrKultura();
+            Assert.Equal(2.5, "2,5".ToDouble());
         }
 
         [Fact]
