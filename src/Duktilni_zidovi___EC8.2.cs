@@ -28,7 +28,7 @@ namespace Galvoria
                 System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
                 // The filter's position in this list is what the dialog reports as the chosen
                 // type, so reordering the entries changes which extension is offered first.
-                dialog.Filter = "Word document file|*.docx|Rich text format|*.rtf";
+                dialog.Filter = "Word document file|*.docx";
 
                 #endregion
 

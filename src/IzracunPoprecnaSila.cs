@@ -177,14 +177,14 @@ namespace Galvoria
 
             double koefNaprSigma = 0.2 * cvrstocaBetonaFcd;
 
-            if (naprSigmaCp <= koefNaprSigma)
+            // Times 10 turns kN/cm2 into MPa; the stress is limited to 0.2·fcd.
+            if (naprSigmaCp * 10 <= koefNaprSigma)
             {
-                // Times 10 turns kN/cm2 into MPa.
                 return naprSigmaCp * 10;
             }
             else
             {
-                return naprSigmaCp * 10;
+                return koefNaprSigma;
             }
         }
 

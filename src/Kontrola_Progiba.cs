@@ -425,10 +425,11 @@ namespace Galvoria
                                 lblRacunProgib.Text = dopProgib.ToString("F3") + " cm" + "   >   " + koefNiTot.ToString("F3") + " cm";
 
                             lblProgibText.Text = "Progib zadovoljava!";
-                            // Only a passing check sets the flag and enables the accept button.
-                            // The caller can read staticProgib to know a valid result exists.
+                            // Only a passing check sets the flag and enables the accept and export
+                            // buttons. The caller can read staticProgib to know a valid result exists.
                             staticProgib = 1;
                             btnPrihvatiRezultate.Enabled = true;
+                            btnExportUWord.Enabled = true;
                         }
                         else
                         {
@@ -612,6 +613,9 @@ namespace Galvoria
                         Header headlebelDesni = doc.Headers.odd;
                         Paragraph desniHeaderParagraf = headlebelDesni.InsertParagraph();
                         desniHeaderParagraf.Append("Vrijeme izrade projekta pukotina \t\t\t" + DateTime.Now.ToString("yyyy-MM-dd HH':'mm':'ss")).Bold();
+                        lijeviParagraf.Append("Kontrola progiba: L/250 = " + lblRacunProgib.Text);
+                        desniParagraf.Append(lblProgibText.Text).Bold();
+                        doc.Save();
                     }                   
                 }
             }

@@ -604,7 +604,7 @@ namespace Galvoria
             {
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
     
-                saveFileDialog.Filter = "Word document file|*.docx|Rich text format|*.rtf";
+                saveFileDialog.Filter = "Word document file|*.docx";
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     using (DocX document = DocX.Create(saveFileDialog.FileName, DocumentTypes.Document))
@@ -628,7 +628,7 @@ namespace Galvoria
                         opis.AppendLine();
                         opis.AppendLine("1. MATERIJAL").Bold().FontSize(13);
                         // odabranBetonString is set by the class selection handler.
-                        opis.AppendLine("BETON: " + odabranBetonString).Bold().Append("   ->   Fctm = " + lblFctm.Text + " MPa ;\t " + lblTextModulElBeton.Text + modulElasBeton.ToString("F2") + " MPa");
+                        opis.AppendLine("BETON: " + odabranBetonString).Bold().Append("   ->   Fctm = " + lblFctm.Text + " ;\t " + lblTextModulElBeton.Text + modulElasBeton.ToString("F2") + " MPa");
                         opis.AppendLine();
                        
                         opis.AppendLine("2. KARAKTERISTIKE POPREČNOG PRESJEKA").Bold().FontSize(13);

@@ -262,8 +262,9 @@ namespace Galvoria
                 else
                 {
                     // Setting this index raises cbKonstrPovPopArm_SelectedIndexChanged. That
-                    // handler computes the ρmin spacing and prefills the adopted legs and diameter
-                    // that btnAzurirajPopArm_Click then reads.
+                    // handler computes the ρmin spacing and prefills the adopted legs, read from
+                    // txtKonstrReznostSpona, and diameter that btnAzurirajPopArm_Click then reads.
+                    txtKonstrReznostSpona.Text = staticReznost.ToString();
                     cbKonstrPovPopArm.SelectedIndex = staticOdabranaVilica;
                     btnAzurirajPopArm_Click(null, new EventArgs());
                 }
@@ -321,6 +322,7 @@ namespace Galvoria
                 }
                 else
                 {
+                    txtKonstrReznostSpona.Text = staticReznost.ToString();
                     cbKonstrPovPopArm.SelectedIndex = staticOdabranaVilica;
                     btnAzurirajPopArm_Click(null, new EventArgs());
                 }
@@ -503,7 +505,7 @@ namespace Galvoria
         private void convertParametre()
         {
             poprecnaSilaVed = System.Convert.ToDouble(txtPoprecnaSilaVed.Text);
-            bool radi = Double.TryParse(txtUzduznaSilaNed.Text, out uzduznaSilaNed);
+            uzduznaSilaNed = System.Convert.ToDouble(txtUzduznaSilaNed.Text);
             statVisinaPresjekaD = System.Convert.ToDouble(txtStatVisinaPresD.Text);
             usvojenaArmatura = System.Convert.ToDouble(txtArmaturaAs.Text);
             sirinaPresjekaB = System.Convert.ToDouble(txtSirinaPresjekaB.Text);
@@ -1034,7 +1036,8 @@ namespace Galvoria
             lblUsvojenaPopArm.Hide();
             lblTextUsvojena.Hide();
             lblVrdmaxSpone.Hide();
-            reznostM = Convert.ToDouble(txtReznostSpona.Text);
+            // An empty box gives 0, which is refused below.
+            double.TryParse(txtReznostSpona.Text, out reznostM);
             if (reznostM >= 2)
             {
                 poveznicaNaRacunskiComboBox();
@@ -1051,7 +1054,7 @@ namespace Galvoria
         /// </summary>
         private void cbKonstrPovPopArm_SelectedIndexChanged(object sender, EventArgs e)
         {
-            reznostM = Convert.ToDouble(txtKonstrReznostSpona.Text);
+            double.TryParse(txtKonstrReznostSpona.Text, out reznostM);
             if (reznostM >= 2)
             {
                 poveznicaNaKonstruktivniComboBox();
@@ -1296,13 +1299,13 @@ namespace Galvoria
 
         /// <summary>
         /// Results are handed back only when the adopted profile and leg count are above 1 and the
-        /// spacing is below razmakSponaS. Otherwise profile, spacing and legs are reported as 0,
+        /// spacing is below razmakSponaS with the adoption's 0.1 cm margin. Otherwise profile, spacing and legs are reported as 0,
         /// and Ved is left unchanged. The static fields persist across every instance of this form
         /// and are what the constructors replay.
         /// </summary>
         private void Proracun_na_poprecnu_silu_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if ((usvojenProfil > 1) && (usvojenaReznost > 1) && usvojenSw < razmakSponaS)
+            if ((usvojenProfil > 1) && (usvojenaReznost > 1) && usvojenSw < (razmakSponaS + 0.1))
             {
                 staticPoprecna = poprecnaSilaVed;
                 staticReznost = usvojenaReznost;
@@ -1349,7 +1352,7 @@ namespace Galvoria
             try
             {
                 SaveFileDialog sfd = new SaveFileDialog();
-                sfd.Filter = "Word document file|*.docx|Rich text format|*.rtf";
+                sfd.Filter = "Word document file|*.docx";
                 if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     // DocX.Create builds a new document at the chosen path. Save writes it, and

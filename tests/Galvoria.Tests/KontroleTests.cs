@@ -42,7 +42,7 @@ namespace Galvoria.Tests
         public void ProgibNeraspucaliPresjekIInterpolacijaZeta()
         {
             // d1 = 6, d2 = 4, no shrinkage: As1 acts at h/2 − d1, As2 at h/2 − d2
-            KlasaKontrolaProgiba p(double m) => new KlasaKontrolaProgiba(m, 30, 60, 54, 6, 4, 48, 10.05, 2.26, 200000, 33000, 2.9, 0.104, 600, 2, 0.5, 0);
+            KlasaKontrolaProgiba p(double m, double eps = 0) => new KlasaKontrolaProgiba(m, 30, 60, 54, 6, 4, 48, 10.05, 2.26, 200000, 33000, 2.9, 0.104, 600, 2, 0.5, eps);
             double alfa = 200000 / 11000.0;
             double i1 = 30 * 60.0 * 60 * 60 / 12 + (alfa - 1) * (10.05 * 24 * 24 + 2.26 * 26 * 26);
             var neraspucan = p(40).vratiVrijednostiProgiba();
@@ -50,6 +50,10 @@ namespace Galvoria.Tests
             // cracked: 1/r = ζ·(1/r)II + (1 − ζ)·(1/r)I
             var r = p(150).vratiVrijednostiProgiba();
             Assert.Equal(0.104 * 600 * 600 * (r.Item6 * r.Item2 + (1 - r.Item6) * r.Item1), r.Item7, 9);
+            // shrinkage on the uncracked section: its own curvature εcs·αe·As1·(d − x)/I1
+            double x = alfa * 10.05 / 30 * (-1 + System.Math.Sqrt(1 + 2 * 30 * 54 / (alfa * 10.05)));
+            var s = p(40, 0.0004).vratiVrijednostiProgiba();
+            Assert.Equal(0.104 * 600 * 600 * (s.Item1 + 0.0004 * alfa * 10.05 * (54 - x) / i1), s.Item7, 9);
         }
 
         [Fact]
@@ -68,6 +72,8 @@ namespace Galvoria.Tests
             Assert.Equal(r2.Item1 * 30 * 55 / 10, r2.Item3, 9);
             // k is limited to 2 for d below 20 cm
             Assert.Equal(2, new IzracunPoprecnaSila(15, 30, 2, 30, 0).provjeraPoprecneSile1().Item4);
+            // σcp = 2000/1650 kN/cm² = 12,1 MPa of compression is limited to 0,2·fcd = 4 MPa
+            Assert.Equal(4, new IzracunPoprecnaSila(55, 30, 10.05, 30, -2000).provjeraPoprecneSile1().Item6, 9);
         }
 
         [Fact]

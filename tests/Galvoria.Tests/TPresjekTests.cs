@@ -116,7 +116,7 @@ namespace Galvoria.Tests
         public void PoprecnaSilaPukotineIProgibIzModula()
         {
             bool slikaK = false;
-            string progib = null, ponovljeni = null;
+            string progib = null, ponovljeni = null, progibDocx = Dijalozi.NovaDatoteka(".docx");
             using (var d = new Dijalozi(Sipke(7, "16", 2),
                 Dijalozi.Forma<Proracun_na_poprecnu_silu>(p =>
                 {
@@ -148,9 +148,11 @@ namespace Galvoria.Tests
                     Pomoc.Upisi(g, "txtEpsilonCS", "400");
                     Pomoc.Pozovi(g, "btnProvjeraProgiba_Click");
                     progib = Pomoc.Tekst(g, "lblRacunProgib");
+                    Pomoc.Klik(g, "btnExportUWord");
                     Pomoc.Klik(g, "btnPrihvatiRezultate");
                 }),
                 Dijalozi.Forma<SlikaKoeficijentK>(s => { slikaK = true; Pomoc.Pozovi(s, "btnZatvori_Click"); }),
+                Dijalozi.Datoteka(progibDocx),
                 Dijalozi.Forma<Kontrola_Progiba>(g =>
                 {
                     ponovljeni = Pomoc.Tekst(g, "lblRacunProgib");
@@ -173,6 +175,8 @@ namespace Galvoria.Tests
                 Assert.Equal(0, d.Preostalo);
                 Assert.Empty(d.Poruke);
             }
+            Assert.Contains("Kontrola progiba: L/250 = 2,400 cm   >   1,992 cmProgib zadovoljava!", Dijalozi.ProcitajDocx(progibDocx).tekst);
+            File.Delete(progibDocx);
         }
 
         [Fact]
