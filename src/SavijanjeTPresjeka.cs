@@ -324,7 +324,7 @@ namespace Galvoria
             sirinaPresjekaBw = Convert.ToDouble(txtSirinaRebraBw.Text);
             tezisteVlacneZoneD1 = Convert.ToDouble(txtTezisteVlakD1.Text);
             tezisteTlacneZoneD2 = Convert.ToDouble(txtTezisteTlakD2.Text);
-            bool uspiosan = double.TryParse(txtUzduznaSilaNed.Text, out uzduznaSilaNed); //Uzdužna sila može biti i 0 pa dalje koristiti default
+            uzduznaSilaNed = Convert.ToDouble(txtUzduznaSilaNed.Text);
             //Dodatne konverzije
             statVisinaPresjekaD = visinaPresjekaH - tezisteVlacneZoneD1;
             //Moment prema statičkoj visini pomaknutoj prema pojasnici:
@@ -333,7 +333,7 @@ namespace Galvoria
         #endregion
         #region Provjere unosa
         /// <summary>
-        /// Ned must be non-empty too, even though convertParametre tolerates unparsable text there.
+        /// Ned must be non-empty too; 0 is a valid axial force.
         /// Concrete and steel must be selected because fcd and fyd are set only from their
         /// SelectedIndexChanged handlers.
         /// </summary>
@@ -565,7 +565,7 @@ namespace Galvoria
                 // staticPoprecna goes into the dialog and comes back, so reopening the shear
                 // dialog receives the state it returned last time. The two indexes are positions
                 // in the order the constructor added the classes.
-                Proracun_na_poprecnu_silu otvaranjeForme = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaBw, ukupnaArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, staticPoprecna, konstanta1, konstanta2);
+                using Proracun_na_poprecnu_silu otvaranjeForme = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaBw, ukupnaArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, staticPoprecna, konstanta1, konstanta2);
 
                 DialogResult dialogResult = otvaranjeForme.ShowDialog();  //dialogResult uzima u obzir koje je dugme kliknuto u formi otvaranjeForme
                 if (dialogResult == DialogResult.OK || dialogResult == DialogResult.Cancel)  // provjera da li je kliknuto dugme OK ili Cancel
@@ -819,7 +819,7 @@ namespace Galvoria
         #region CombBoxovi
         private void cbKlasaBetona_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranBetonString = ((KlasaBeton)cbKlasaBetona.SelectedItem)._NazivBetona; //Uzima string odabranog elementa unutar klase
+            odabranBetonString = (cbKlasaBetona.SelectedItem as KlasaBeton)?._NazivBetona; //Uzima string odabranog elementa unutar klase
             KlasaBeton betonIzbor = cbKlasaBetona.SelectedItem as KlasaBeton;
             if (betonIzbor != null) IzracunFcdBeton(betonIzbor._Fck.ToString());
             pokaziKlasaBeton();
@@ -829,7 +829,7 @@ namespace Galvoria
 
         private void cbKlasaCelika_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranCelikString = ((KlasaCelik)cbKlasaCelika.SelectedItem)._NazivCelika;  //Uzima string odabranog elementa unutar klase
+            odabranCelikString = (cbKlasaCelika.SelectedItem as KlasaCelik)?._NazivCelika;  //Uzima string odabranog elementa unutar klase
             KlasaCelik celikIzbor = cbKlasaCelika.SelectedItem as KlasaCelik;
             if (celikIzbor != null) IzracunFydCelik(celikIzbor._Fyk.ToString());
             pokaziKlasaCelik();
@@ -1074,8 +1074,7 @@ namespace Galvoria
             lblOdabranaArmaturaAs2.Text = "Odabrana armatura tlačne zone : As₂ = " + usvojeniAs2.ToString("F2") + " cm²" + "  -->  " + brojSipkiAs2 + "Φ" + odabranProfilAs2 + "";
             lblOdabranaKonstrArm.Text = "Odabrana konstruktivna armatura : Ascons = " + usvojenaKonstrArm.ToString("F2") + " cm²" + "  -->  " + brojSipkiAscons + "Φ" + odabranProfilAscons + "";
 
-            // Above 2 % the note about preferring less than 2 % appears. From 0,1 to 2 % the note
-            // keeps its current visibility.
+            // Above 2 % the note about preferring less than 2 % appears; otherwise it is hidden.
             if (postotakArmiranja < 0.1)
             {
                 lblTextNapomena.Hide();
@@ -1088,6 +1087,7 @@ namespace Galvoria
             {
                 lblTextNapomena.Show();
             }
+            else lblTextNapomena.Hide();
             
             //BITNO
             lblPostotakArmiranjaPP.Text = "Postotak armiranja poprečnog presjeka: " + postotakArmiranja.ToString("F3") + " %";
@@ -1115,11 +1115,13 @@ namespace Galvoria
                     lblVitkoArmTlacneZone.Show();
                 }
             }
+            else lblVitkoArmTlacneZone.Hide();
             if (usvojenaKonstrArm > 0.1)
             {
                 lblVitkoKonstriArm.Text = "Odabrana konstruktivna armatura : Ascons = " + usvojenaKonstrArm.ToString("F2") + " cm²" + "  -->  " + brojSipkiAscons + "Φ" + odabranProfilAscons + "";
                 lblVitkoKonstriArm.Show();
             }
+            else lblVitkoKonstriArm.Hide();
             if (postotakArmiranja < 0.1)
             {
                 lblVitkoNapomena.Hide();
@@ -1132,6 +1134,7 @@ namespace Galvoria
             {
                 lblVitkoNapomena.Show();
             }
+            else lblVitkoNapomena.Hide();
             //BITNO
             lblVitkoPostotakArm.Text = "Postotak armiranja poprečnog presjeka: " + postotakArmiranja.ToString("F3") + " %";
             lblVitkoUkupnaArmatura.Text = "Ukupna armatura presjeka: " + ukupnaArmatura.ToString("F2") + " cm²";
@@ -1208,7 +1211,7 @@ namespace Galvoria
 
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    StreamReader sr = new StreamReader(File.OpenRead(ofd.FileName));
+                    using StreamReader sr = new StreamReader(File.OpenRead(ofd.FileName));
 
                     // File layout is a header line, then Med, Ned, h, hf, beff, bw, d1, d2,
                     // concrete, steel and strain, one per line, in the order tsSave_Click writes
@@ -1318,9 +1321,8 @@ namespace Galvoria
 
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    // The page margins are taken from the window's screen coordinates Left, Right,
-                    // Top and Bottom.
-                    iTextSharp.text.Document pdfDoc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A1, bounds.Left, bounds.Right, bounds.Top, bounds.Bottom);
+                    // The page keeps its default margins, whatever the window's place on the screen.
+                    iTextSharp.text.Document pdfDoc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A1);
 
 
                     iTextSharp.text.pdf.PdfWriter pdfWriter = iTextSharp.text.pdf.PdfWriter.GetInstance(pdfDoc, new FileStream(sfd.FileName, FileMode.Create));

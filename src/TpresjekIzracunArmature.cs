@@ -188,9 +188,9 @@ namespace Galvoria
             xEpsilonC2 = epsilonC2;
             for(; xEpsilonC2<=3.5; xEpsilonC2 += 0.01)
             {      
-                // Strain at the underside of the flange, taken linearly from the strain at the top
-                // and the neutral axis depth.
-                epsilonCV = epsilonC2 * ((xNeutralnaOs - visinaPojasaHf) / (xNeutralnaOs));
+                // Strain at the underside of the flange, taken linearly from the trial strain at the
+                // top and the neutral axis depth.
+                epsilonCV = xEpsilonC2 * ((xNeutralnaOs - visinaPojasaHf) / (xNeutralnaOs));
 
                 if (epsilonCV<2)
                     alfaVzvjezdica = epsilonCV / 12 * (6 - epsilonCV);
@@ -198,11 +198,11 @@ namespace Galvoria
                 else
                     alfaVzvjezdica = (3 * epsilonCV - 2) / (3 * epsilonCV);
 
-                if (epsilonC2<2)
-                    alfaV = epsilonC2 / 12 * (6 - epsilonC2);
+                if (xEpsilonC2<2)
+                    alfaV = xEpsilonC2 / 12 * (6 - xEpsilonC2);
 
                 else
-                    alfaV = (3 * epsilonC2 - 2) / (3 * epsilonC2);
+                    alfaV = (3 * xEpsilonC2 - 2) / (3 * xEpsilonC2);
 
                 // Ratio of the stress-block fullness below the flange to the fullness over the
                 // whole depth. It scales how much of the flange overhang is lost in the equivalent
@@ -244,6 +244,8 @@ namespace Galvoria
                 {
                     epsilonC2 = xEpsilonC2;
                     zeta = zetaRacunska;
+                    // The converged strain's own ratio, not the one trailing from the last pass.
+                    ksiRacunski = ksiNovi;
                     ksi = ksiRacunski;
                     xNeutralnaOs = ksi * statVisinaPresjekaD;
                     zKrakSila = zeta * statVisinaPresjekaD;

@@ -71,6 +71,21 @@ namespace Galvoria.Tests
         }
 
         [Fact]
+        public void TPresjekTlacnaZonaURebru()
+        {
+            // h = 60, hf = 5, bw = 30, beff = 100, Med = 300: x reaches below the flange at 10 ‰
+            var r = new TpresjekIzracunArmature(300, 0, 60, 5, 30, 100, 5, 5, 20, Fyd, 30, 300 * 1000 / (55 * 55 * 100 * 20.0), 55, 10, 0.159).proracunArmaturaCelik();
+            Assert.True(r.Item2 > 5);
+            Assert.Equal(r.Item3 / (10 + r.Item3), r.Item6, 9);
+            Assert.Equal(r.Item6 * 55, r.Item2, 9);
+            Assert.Equal(r.Item7 * 55, r.Item1, 9);
+            // bi = λ·beff of the last pass takes that pass's trial strain e, with x of the pass before
+            // and ξ two passes before
+            double e = r.Item3, xp = (e - 0.01) / (10 + e - 0.01) * 55, xl = (e - 0.02) / (10 + e - 0.02) * 55, ecv = e * (xp - 5) / xp;
+            Assert.Equal(100 * (1 - ecv * (6 - ecv) / (e * (6 - e)) * (1 - 5 / xl) * (1 - 0.3)), r.Item5, 6);
+        }
+
+        [Fact]
         public void DecimalniZarezUSvakojKulturi()
         {
             Pomoc.HrKultura();

@@ -84,6 +84,11 @@ namespace Galvoria.Tests
                 Pomoc.Pozovi(f, "btnOdaberiArmaturuPresjeka_Click");
                 Assert.Equal(7, zapamceno);
                 Assert.Single(d.Poruke);
+
+                // an axial force that does not parse is refused, not taken as 0
+                Pomoc.Upisi(f, "txtUzduznaSilaNed", "1-");
+                Pomoc.Pozovi(f, "btnIzracunajMiSd_Click");
+                Assert.StartsWith("Error: Greška: System.FormatException", d.Poruke.Last());
             }
         }
 
@@ -219,9 +224,10 @@ namespace Galvoria.Tests
         {
             string putanja = Dijalozi.NovaDatoteka(".pdf");
             using (var d = new Dijalozi(Dijalozi.Datoteka(putanja)))
+            // centred on a 1920 px screen, the window's bounds would leave the A1 page no width
             using (var f = Izracunat())
                 Pomoc.Pozovi(f, "tsExportPdf_Click");
-            Assert.True(Dijalozi.JePdf(putanja));
+            Assert.True(Dijalozi.SlikaNaStranici(putanja));
             File.Delete(putanja);
         }
 
