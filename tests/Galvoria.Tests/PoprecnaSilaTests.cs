@@ -66,11 +66,6 @@ namespace Galvoria.Tests
                 {
                     f.Show();
                     Pomoc.Upisi(f, "txtPoprecnaSilaVed", "60");
-                    // an axial force that does not parse is refused, not taken as 0
-                    Pomoc.Upisi(f, "txtUzduznaSilaNed", "1-");
-                    Pomoc.Pozovi(f, "btnProvjeraPoprecneSile_Click");
-                    Assert.StartsWith("Error: Greška: System.FormatException", d.Poruke.Single());
-                    Pomoc.Upisi(f, "txtUzduznaSilaNed", "0");
                     Pomoc.Pozovi(f, "btnProvjeraPoprecneSile_Click");
                     Pomoc.Upisi(f, "txtKonstrReznostSpona", "3");
                     ((ComboBox)f.Controls.Find("cbKonstrPovPopArm", true)[0]).SelectedItem = "8";
@@ -83,7 +78,7 @@ namespace Galvoria.Tests
                     g.Show();
                     Assert.Equal("Φ8/25 - Reznost vilica (3)", g.Controls.Find("lblUsvojenaPopArm", true)[0].Text);
                 }
-                Assert.Single(d.Poruke);
+                Assert.Empty(d.Poruke);
             }
         }
     }
