@@ -113,6 +113,7 @@ namespace Galvoria
             this.Name = "EC8_PretpostavkaLcr";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Galvoria - Pretpostavka duljine kritičnog elementa";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EC8_PretpostavkaLcr_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.EC8_PretpostavkaLcr_FormClosed);
             this.grpbLcr.ResumeLayout(false);
             this.grpbLcr.PerformLayout();

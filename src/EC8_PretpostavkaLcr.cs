@@ -60,8 +60,9 @@ namespace Galvoria
                 // the form open.
                 duljinaKritZoneLcr = Convert.ToDouble(txtLcr.Text);
                 // Mono raises FormClosed before this handler when the button's DialogResult
-                // closes the form, so the accepted value is handed back here as well.
-                returnUsvojenLcrEC8 = duljinaKritZoneLcr;
+                // closes the form, so the accepted value is handed back and remembered here as
+                // well.
+                EC8_PretpostavkaLcr_FormClosed(this, null);
                 this.Close();
             }
             catch (FormatException f)
@@ -69,6 +70,15 @@ namespace Galvoria
                 this.DialogResult = DialogResult.None;
                 MessageBox.Show("Greška: " + f, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        private void EC8_PretpostavkaLcr_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            // Mono closes the form for the button's DialogResult before btnLcr_Click runs, so an
+            // accept whose text does not parse is held open here too.
+            double lcr;
+            if (DialogResult == DialogResult.OK && !double.TryParse(txtLcr.Text, out lcr))
+                e.Cancel = true;
         }
 
         private void EC8_PretpostavkaLcr_FormClosed(object sender, FormClosedEventArgs e)

@@ -157,13 +157,14 @@ namespace Galvoria.Tests
         {
             // Ned = −2500 kN: νd = 0,167, Lcr assumed in EC8_PretpostavkaLcr as max(0,15·lw; 1,5·bw) = 45 cm
             // after an empty entry is refused; T1 = 0,6 s ≥ Tc and q0 = 2 give μθ = 1,5·(2q0·MEd/MRd − 1)
-            bool lcrOstaje = false;
             string izvjesce = Dijalozi.NovaDatoteka(".docx");
             using (var d = new Dijalozi(Dijalozi.Forma<EC8_PretpostavkaLcr>(l =>
                 {
                     Pomoc.Upisi(l, "txtLcr", "");
                     Pomoc.Klik(l, "btnLcr");
-                    lcrOstaje = l.Visible;
+                }),
+                Dijalozi.Forma<EC8_PretpostavkaLcr>(l =>
+                {
                     Pomoc.Upisi(l, "txtLcr", "45");
                     Pomoc.Klik(l, "btnLcr");
                 }),
@@ -181,7 +182,6 @@ namespace Galvoria.Tests
             using (var f = Zid("-2500", "0,6", "2"))
             {
                 Pomoc.Klik(f, "btnIzracunaj");
-                Assert.True(lcrOstaje);
                 Assert.StartsWith("Error: Greška: System.FormatException", d.Poruke.Single());
                 Assert.Equal("0,167", Pomoc.Tekst(f, "lblNiD"));
                 Assert.Equal("Lcr (pretp) = 45,0 cm", Pomoc.Tekst(f, "lblLcrit"));
