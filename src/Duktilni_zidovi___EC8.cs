@@ -276,9 +276,8 @@ namespace Galvoria
         //Klasa Betona
         private void cbKlasaBetona_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranBetonString = (cbKlasaBetona.SelectedItem as KlasaBeton)?._NazivBetona;
-
             KlasaBeton klasaBetona = cbKlasaBetona.SelectedItem as KlasaBeton;
+            odabranBetonString = klasaBetona?._NazivBetona;
             if (klasaBetona != null)
                 IzracunFcdBeton(klasaBetona._Fck.ToString());
 
@@ -287,9 +286,8 @@ namespace Galvoria
         }
         private void cbKlasaCelika_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranCelikString = (cbKlasaCelika.SelectedItem as KlasaCelik)?._NazivCelika;
-
             KlasaCelik klasaCelika = cbKlasaCelika.SelectedItem as KlasaCelik;
+            odabranCelikString = klasaCelika?._NazivCelika;
             if (klasaCelika != null)
                 IzracunFydCelik(klasaCelika._Fyk.ToString());
 

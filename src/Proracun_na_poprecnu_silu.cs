@@ -1299,8 +1299,8 @@ namespace Galvoria
 
         /// <summary>
         /// Results are handed back only when the adopted profile and leg count are above 1 and the
-        /// spacing is below razmakSponaS with the adoption's 0.1 cm margin. Otherwise profile, spacing and legs are reported as 0,
-        /// and Ved is left unchanged. The static fields persist across every instance of this form
+        /// spacing is below razmakSponaS with the adoption's 0.1 cm margin. Otherwise profile,
+        /// spacing and legs are reported as 0, and Ved is left unchanged. The static fields persist across every instance of this form
         /// and are what the constructors replay.
         /// </summary>
         private void Proracun_na_poprecnu_silu_FormClosed(object sender, FormClosedEventArgs e)

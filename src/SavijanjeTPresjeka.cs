@@ -819,8 +819,8 @@ namespace Galvoria
         #region CombBoxovi
         private void cbKlasaBetona_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranBetonString = (cbKlasaBetona.SelectedItem as KlasaBeton)?._NazivBetona; //Uzima string odabranog elementa unutar klase
             KlasaBeton betonIzbor = cbKlasaBetona.SelectedItem as KlasaBeton;
+            odabranBetonString = betonIzbor?._NazivBetona; //Uzima string odabranog elementa unutar klase
             if (betonIzbor != null) IzracunFcdBeton(betonIzbor._Fck.ToString());
             pokaziKlasaBeton();
             disableNakonPromjene();
@@ -829,8 +829,8 @@ namespace Galvoria
 
         private void cbKlasaCelika_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranCelikString = (cbKlasaCelika.SelectedItem as KlasaCelik)?._NazivCelika;  //Uzima string odabranog elementa unutar klase
             KlasaCelik celikIzbor = cbKlasaCelika.SelectedItem as KlasaCelik;
+            odabranCelikString = celikIzbor?._NazivCelika;  //Uzima string odabranog elementa unutar klase
             if (celikIzbor != null) IzracunFydCelik(celikIzbor._Fyk.ToString());
             pokaziKlasaCelik();
             disableNakonPromjene();

@@ -554,8 +554,8 @@ namespace Galvoria
 
         private void cbKlasaBetona_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranBetonString = (cbKlasaBetona.SelectedItem as KlasaBeton)?._NazivBetona;
             KlasaBeton item = cbKlasaBetona.SelectedItem as KlasaBeton;
+            odabranBetonString = item?._NazivBetona;
             // The design strength is recomputed from fck for the new class before the dependent
             // results are disabled.
             if (item != null) IzracunFcdBeton(item._Fck.ToString());
@@ -566,8 +566,8 @@ namespace Galvoria
         
         private void cbKlasaCelika_SelectedIndexChanged(object sender, EventArgs e)
         {
-            odabranCelikString =  (cbKlasaCelika.SelectedItem as KlasaCelik)?._NazivCelika;
             KlasaCelik item = cbKlasaCelika.SelectedItem as KlasaCelik;
+            odabranCelikString = item?._NazivCelika;
             if (item != null) IzracunFydCelik(item._Fyk.ToString());
             
             pokaziKlasaCelik();
