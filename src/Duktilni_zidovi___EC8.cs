@@ -26,41 +26,38 @@ namespace Galvoria
                     DialogResult result = formaOdabirArmatureEC8.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        usvojeniAs1 = formaOdabirArmatureEC8.returnOdabranAs1EC8;
-                        usvojenaMrezArm = formaOdabirArmatureEC8.returnOdabranaMrezaEC8;
-                        // A rejected choice leaves no earlier choice shown and no shear to compute.
-                        btnPoprecnaArmatura.Enabled = false;
-                        grpbDetaljiranjeGlobal.Hide();
-                        lblOdabranaArmaturaAs.Hide();
-                        lblOdabranaMrezastaArm.Hide();
+                        // A rejected choice is not stored, so the earlier choice stays in force.
+                        double odabranAs1 = formaOdabirArmatureEC8.returnOdabranAs1EC8;
+                        double odabranaMreza = formaOdabirArmatureEC8.returnOdabranaMrezaEC8;
 
                         // The chosen bar area may fall short of the computed racunskiAs1 by less
                         // than 0.02 cm². The chosen mesh (cm²/m) over the wall's length lw must be
                         // strictly larger than the required mesh, so an exactly equal mesh is rejected.
-                        if (racunskiAs1 < usvojeniAs1 + 0.02 && mrezastaArmatura < usvojenaMrezArm * visinaPresjekaLw / 100)
+                        if (racunskiAs1 < odabranAs1 + 0.02 && mrezastaArmatura < odabranaMreza * visinaPresjekaLw / 100)
                         {
-                            ukupnaArmatura = usvojeniAs1 + usvojenaMrezArm;
+                            ukupnaArmatura = odabranAs1 + odabranaMreza;
 
                             // This is the total percentage over the gross section lw·bw, in cm.
                             // For example, 12 cm² over a 300 × 20 cm wall gives 1200 / 6000 = 0.2
                             // %.
                             postotakArmiranja = ukupnaArmatura * 100 / (visinaPresjekaLw * sirinaPresjekaBw);
 
-                            brojSipkiAs1 = formaOdabirArmatureEC8.returnSipkeAs1EC8;
-                            usvojenBrojMreza = formaOdabirArmatureEC8.returnBrojMrezaEC8;
-                            odabranProfilAs1 = formaOdabirArmatureEC8.returnPromjerAs1EC8;
-                            usvojenTipArm = formaOdabirArmatureEC8.returnOdabranaMrezaStringEC8;
-                            // The mesh is per metre and Lcr is in cm, so Lcr·0.01 converts it to
-                            // an area over the zone length. For example, As1 = 10 cm², mesh 5
-                            // cm²/m, Lcr = 100 cm and bw = 20 cm give (10 + 5·1) / 2000 = 0.0075.
-                            // This is a ratio, not a percentage.
-                            postotakArmVertArmRoV = (usvojeniAs1 + (usvojenaMrezArm * duljinaKritZoneLcr * 0.01)) / (duljinaKritZoneLcr * sirinaPresjekaBw);
-
-                            // The section limit is 4 %. The shear button is enabled only when the
-                            // choice is under it, so shear cannot be computed from a rejected
-                            // choice.
+                            // The section limit is 4 %. The choice is stored and the shear button
+                            // enabled only when it is under the limit, so shear cannot be computed
+                            // from a rejected choice.
                             if (postotakArmiranja < 4)
                             {
+                                usvojeniAs1 = odabranAs1;
+                                usvojenaMrezArm = odabranaMreza;
+                                brojSipkiAs1 = formaOdabirArmatureEC8.returnSipkeAs1EC8;
+                                usvojenBrojMreza = formaOdabirArmatureEC8.returnBrojMrezaEC8;
+                                odabranProfilAs1 = formaOdabirArmatureEC8.returnPromjerAs1EC8;
+                                usvojenTipArm = formaOdabirArmatureEC8.returnOdabranaMrezaStringEC8;
+                                // The mesh is per metre and Lcr is in cm, so Lcr·0.01 converts it to
+                                // an area over the zone length. For example, As1 = 10 cm², mesh 5
+                                // cm²/m, Lcr = 100 cm and bw = 20 cm give (10 + 5·1) / 2000 = 0.0075.
+                                // This is a ratio, not a percentage.
+                                postotakArmVertArmRoV = (usvojeniAs1 + (usvojenaMrezArm * duljinaKritZoneLcr * 0.01)) / (duljinaKritZoneLcr * sirinaPresjekaBw);
                                 pokaziNakonoOdabiraArm();
                                 btnPoprecnaArmatura.Enabled = true;
                                 grpbDetaljiranjeGlobal.Hide();
@@ -567,6 +564,8 @@ namespace Galvoria
             grpbNiDManjiEC2Proracun.Hide();
 
             grpbExport.Hide();
+            // Hidden results are not exported from the toolbar either.
+            tsExportWord.Enabled = false;
 
             grpbHcr.Hide();
             grpbLcr.Hide();
@@ -587,6 +586,8 @@ namespace Galvoria
             grpbNiDManjiEC2Proracun.Hide();
 
             grpbExport.Hide();
+            // Hidden results are not exported from the toolbar either.
+            tsExportWord.Enabled = false;
 
             grpbHcr.Hide();
             grpbLcr.Hide();
@@ -602,6 +603,8 @@ namespace Galvoria
             grpbNiDManjiEC2Proracun.Hide();
 
             grpbExport.Hide();
+            // Hidden results are not exported from the toolbar either.
+            tsExportWord.Enabled = false;
 
             grpbHcr.Hide();
             grpbLcr.Hide();

@@ -695,10 +695,10 @@ namespace Galvoria {
                                 }
                             }
 
-                            // Both sub-branches print the same parameter line, MRd and comparison.
-                            // The second one only adds a blank line before the comparison.
+                            // Both sub-branches print the parameter line of their class range, MRd
+                            // and comparison. The second one also adds a blank line before the comparison.
                             if (metodaBetonIliArm == "Beton") {
-                                if (cvrstocaBetonaFcd <= 35.1) {
+                                if (cvrstocaBetonaFck <= 35.1) {
                                     p14.AppendLine("Za deformacija betona: 3,5%").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                                     p14.AppendLine("Izračunati parametri za klase betona ≤ C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = "
                                                    + ksiRacunski.ToString("F3") + " ;    ζlim = " + zetaRacunska.ToString("F3") + " ;    x = "
@@ -738,7 +738,7 @@ namespace Galvoria {
                                         p14.AppendLine("Nosivost presjeka je manja od djelujućeg računskog momenta! Potrebno armirati vlačnu i tlačnu zonu presjeka!")
                                             .Bold().FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                                         p14.AppendLine("Računska armatura vlačne zone:").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
-                                        p14.AppendLine().AppendEquation("A_s1 = M_Eds/(ζ*d*f_yd) + (M_Eds-M_RdLim)/((d-d_2)*f_yd) - N_Ed/f_yd = " + racunskiAs1.ToString("F2") + " cm²")
+                                        p14.AppendLine().AppendEquation("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Eds-M_RdLim)/((d-d_2)*f_yd) - N_Ed/f_yd = " + racunskiAs1.ToString("F2") + " cm²")
                                             .FontSize(fontVelicina);
                                         p14.AppendLine("MrdMax < Meds - Nosivost presjeka nije zadovoljena! Potrebna računska armatura u tlačnoj zoni!")
                                             .FontSize(fontVelicina).Font(new FontFamily(fontSelect));
@@ -761,7 +761,7 @@ namespace Galvoria {
                                     }
                                 } else {
                                     p14.AppendLine("Za deformacija betona: 3,5%").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
-                                    p14.AppendLine("Izračunati parametri za klase betona ≤ C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = "
+                                    p14.AppendLine("Izračunati parametri za klase betona > C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = "
                                                    + ksiRacunski.ToString("F3") + " ;    ζlim = " + zetaRacunska.ToString("F3") + " ;    x = "
                                                    + xNeutralnaOs.ToString("F3") + " cm ;    z = " + zKrakSila.ToString("F3") + " cm ;    μsds = "
                                                    + miSdCrtica.ToString("F3")).FontSize(fontVelicina).Font(new FontFamily(fontSelect));
@@ -797,7 +797,7 @@ namespace Galvoria {
                                         p14.AppendLine("Nosivost presjeka je manja od djelujućeg računskog momenta! Potrebno armirati vlačnu i tlačnu zonu presjeka!")
                                             .Bold().FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                                         p14.AppendLine("Računska armatura vlačne zone:").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
-                                        p14.AppendLine().AppendEquation("A_s1 = M_Eds/(ζ*d*f_yd) + (M_Eds-M_RdLim)/((d-d_2)*f_yd) - N_Ed/f_yd = " + racunskiAs1.ToString("F2") + " cm²")
+                                        p14.AppendLine().AppendEquation("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Eds-M_RdLim)/((d-d_2)*f_yd) - N_Ed/f_yd = " + racunskiAs1.ToString("F2") + " cm²")
                                             .FontSize(fontVelicina);
                                         p14.AppendLine("MrdMax < Meds - Nosivost presjeka nije zadovoljena! Potrebna računska armatura u tlačnoj zoni!")
                                             .FontSize(fontVelicina).Font(new FontFamily(fontSelect));
@@ -924,7 +924,7 @@ namespace Galvoria {
                             }
 
                             if (metodaBetonIliArm == "Beton") {
-                                if (cvrstocaBetonaFcd <= 35.1) {
+                                if (cvrstocaBetonaFck <= 35.1) {
                                     p14.AppendLine("Za deformacija betona: 3,5%").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                                     p14.AppendLine("Izračunati parametri za klase betona ≤ C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = "
                                                    + ksiRacunski.ToString("F3") + " ;    ζlim = " + zetaRacunska.ToString("F3") + " ;    x = "
@@ -961,7 +961,7 @@ namespace Galvoria {
                                         p14.AppendLine("Nosivost presjeka je manja od djelujućeg računskog momenta! Potrebno armirati vlačnu i tlačnu zonu presjeka!")
                                             .Bold().FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                                         p14.AppendLine("Računska armatura vlačne zone:").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
-                                        p14.AppendLine().AppendEquation("A_s1 = M_Ed/(ζ*d*f_yd) + (M_Ed-M_RdLim)/((d-d_2)*f_yd) = " + racunskiAs1.ToString("F2") + " cm²")
+                                        p14.AppendLine().AppendEquation("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Ed-M_RdLim)/((d-d_2)*f_yd) = " + racunskiAs1.ToString("F2") + " cm²")
                                             .FontSize(fontVelicina);
                                         p14.AppendLine("MrdMax < Med - Nosivost presjeka nije zadovoljena! Potrebna računska armatura u tlačnoj zoni!")
                                             .FontSize(fontVelicina).Font(new FontFamily(fontSelect));
@@ -984,7 +984,7 @@ namespace Galvoria {
                                     }
                                 } else {
                                     p14.AppendLine("Za deformacija betona: 3,5%").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
-                                    p14.AppendLine("Izračunati parametri za klase betona ≤ C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = "
+                                    p14.AppendLine("Izračunati parametri za klase betona > C35/45: εs₁ = " + epsilonS1.ToString("F3") + " % ;   ξlim = "
                                                    + ksiRacunski.ToString("F3") + " ;    ζlim = " + zetaRacunska.ToString("F3") + " ;    x = "
                                                    + xNeutralnaOs.ToString("F3") + " cm ;    z = " + zKrakSila.ToString("F3") + " cm ;    μsds = "
                                                    + miSdCrtica.ToString("F3")).FontSize(fontVelicina).Font(new FontFamily(fontSelect));
@@ -1020,7 +1020,7 @@ namespace Galvoria {
                                         p14.AppendLine("Nosivost presjeka je manja od djelujućeg računskog momenta! Potrebno armirati vlačnu i tlačnu zonu presjeka!")
                                             .Bold().FontSize(fontVelicina).Font(new FontFamily(fontSelect));
                                         p14.AppendLine("Računska armatura vlačne zone:").FontSize(fontVelicina).Font(new FontFamily(fontSelect));
-                                        p14.AppendLine().AppendEquation("A_s1 = M_Ed/(ζ*d*f_yd) + (M_Ed-M_RdLim)/((d-d_2)*f_yd) = " + racunskiAs1.ToString("F2") + " cm²")
+                                        p14.AppendLine().AppendEquation("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Ed-M_RdLim)/((d-d_2)*f_yd) = " + racunskiAs1.ToString("F2") + " cm²")
                                             .FontSize(fontVelicina);
                                         p14.AppendLine("MrdMax < Med - Nosivost presjeka nije zadovoljena! Potrebna računska armatura u tlačnoj zoni!")
                                             .FontSize(fontVelicina).Font(new FontFamily(fontSelect));

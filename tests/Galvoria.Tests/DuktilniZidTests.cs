@@ -113,7 +113,7 @@ namespace Galvoria.Tests
         public void OdabirArmatureOdbijaPremaluMrezu()
         {
             // Q-131 gives 1,31·3 = 3,93 cm² over the wall, less than 7,5; Q-283 gives 8,49
-            using (var d = new Dijalozi(Armatura(6, "14", "Q-131"), Armatura(6, "14", "Q-283"), Armatura(6, "14", "Q-131")))
+            using (var d = new Dijalozi(Armatura(6, "14", "Q-131"), Armatura(6, "14", "Q-283"), Vilice, Armatura(6, "14", "Q-131")))
             using (var f = Zid("-1000"))
             {
                 Pomoc.Klik(f, "btnIzracunaj");
@@ -123,11 +123,15 @@ namespace Galvoria.Tests
                 Assert.Equal("Odabrana uzdužna armatura: As = 9,24 cm²  -->  6Φ14", Pomoc.Tekst(f, "lblOdabranaArmaturaAs"));
                 Assert.Equal("Odabrana mrežasta armatura: Asv = 2,83 cm² -->  Q-283", Pomoc.Tekst(f, "lblOdabranaMrezastaArm"));
                 Assert.True(f.Controls.Find("btnPoprecnaArmatura", true)[0].Enabled);
-                // a rejected second choice takes back the first one and the shear step
+                Pomoc.Klik(f, "btnPoprecnaArmatura");
+                Pomoc.Klik(f, "btnProvjeraDuktilnosti");
+                ((RadioButton)f.Controls.Find("rbExport1", true)[0]).PerformClick();
+                // a rejected second choice keeps the first one, and the hidden results are not exported
                 Pomoc.Klik(f, "btnUzduznaArmatura");
                 Assert.Equal(2, d.Poruke.Count);
-                Assert.False(f.Controls.Find("btnPoprecnaArmatura", true)[0].Enabled);
-                Assert.False(f.Controls.Find("lblOdabranaArmaturaAs", true)[0].Visible);
+                Assert.Equal(2.83, Pomoc.Polje<double>(f, "usvojenaMrezArm"), 9);
+                Assert.True(f.Controls.Find("btnPoprecnaArmatura", true)[0].Enabled);
+                Assert.False(Pomoc.Polje<ToolStripButton>(f, "tsExportWord").Enabled);
             }
         }
 
@@ -144,11 +148,13 @@ namespace Galvoria.Tests
                 Assert.True(f.Controls.Find("grpbNiDManjiEC2Proracun", true)[0].Visible);
                 Assert.True(f.Controls.Find("grpbExport", true)[0].Visible);
                 Assert.Empty(d.Poruke);
-                // a new calculation asks for the choice of bars again
+                ((RadioButton)f.Controls.Find("rbExport2", true)[0]).PerformClick();
+                // a new calculation asks for the choice of bars again, and exports nothing before it
                 Pomoc.Upisi(f, "txtMomentSavijanja", "2500");
                 Pomoc.Klik(f, "btnIzracunaj");
                 Assert.False(f.Controls.Find("lblOdabranaArmaturaAs", true)[0].Visible);
                 Assert.False(f.Controls.Find("grpbExport", true)[0].Visible);
+                Assert.False(Pomoc.Polje<ToolStripButton>(f, "tsExportWord").Enabled);
             }
         }
 

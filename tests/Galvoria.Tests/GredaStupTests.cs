@@ -74,6 +74,27 @@ namespace Galvoria.Tests
                 Assert.Equal("Potrebna armatura vlačne zone (As₁) je: 31,74 cm²", Pomoc.Tekst(f, "lblTextPotrebnaArm1"));
                 Assert.Equal("Potrebna armatura tlačne zone (As₂) je: 12,98 cm²", Pomoc.Tekst(f, "lblTextPotrebnaArm2"));
                 Assert.True(f.Controls.Find("lblBetEpsilonS1", true)[0].Visible);
+                // C40/50 (fck 40, fcd 26,67) is a higher class, in the project report too
+                string izvjestaj = Dijalozi.NovaDatoteka(".docx");
+                using (var d = new Dijalozi(TPresjekTests.Sipke(7, "25", 15), Dijalozi.Forma<ExportUWord>(x =>
+                    {
+                        Pomoc.Upisi(x, "txtNaslov", "Stup S1");
+                        Pomoc.Odaberi(x, "cbFont", 0);
+                        Pomoc.Klik(x, "btnExportUWord");
+                        x.Close();
+                    }), Dijalozi.Datoteka(izvjestaj)))
+                {
+                    Pomoc.Odaberi(f, "cbKlasaBetona", 6);
+                    Pomoc.Pozovi(f, "btnIzracunajMiSd_Click");
+                    Pomoc.Pozovi(f, "btnIzracunajArmaturu_Click");
+                    Pomoc.Pozovi(f, "btnOdaberiArmaturuPresjeka_Click");
+                    Pomoc.Klik(f, "btnExportProjektaWord");
+                    Assert.Equal(0, d.Preostalo);
+                }
+                string tekst = Dijalozi.ProcitajDocx(izvjestaj).tekst;
+                File.Delete(izvjestaj);
+                Assert.Contains("parametri za klase betona > C35/45", tekst);
+                Assert.Contains("A_s1 = M_RdLim/(ζ_lim*d*f_yd) + (M_Ed-M_RdLim)", tekst);
             }
         }
 
