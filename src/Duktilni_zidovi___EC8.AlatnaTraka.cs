@@ -119,12 +119,12 @@ namespace Galvoria
                 // The header must equal the string tsOpen_Click compares against, or the saved
                 // file cannot be reopened.
                 sfdString = "Dimenzioniranje duktilnog zida";
-                SaveFileDialog sfdStrenost = new SaveFileDialog();
-                sfdStrenost.Filter = "Dimenzioniranje AB elemenata|*.syn";
+                SaveFileDialog sfd = new SaveFileDialog();
+                sfd.Filter = "Dimenzioniranje AB elemenata|*.syn";
 
-                if (sfdStrenost.ShowDialog() == DialogResult.OK)
+                if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    StreamWriter sw = new StreamWriter(File.Create(sfdStrenost.FileName));
+                    StreamWriter sw = new StreamWriter(File.Create(sfd.FileName));
 
                     // The write order defines the file layout. Any added or moved value must
                     // change tsOpen_Click in the same place.
@@ -182,21 +182,21 @@ namespace Galvoria
                     bitmap.Dispose();
                 }
 
-                SaveFileDialog sfdStrenost = new SaveFileDialog();
-                sfdStrenost.Filter = "Pdf image document|*.pdf";
+                SaveFileDialog sfd = new SaveFileDialog();
+                sfd.Filter = "Pdf image document|*.pdf";
 
-                if (sfdStrenost.ShowDialog() == DialogResult.OK)
+                if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     // The whole window image goes on one A1 page with the default margins.
                     Document GalvoriaPdfDocument = new Document(PageSize.A1);
-                    PdfWriter.GetInstance(GalvoriaPdfDocument, new FileStream(sfdStrenost.FileName, FileMode.Create));
+                    PdfWriter.GetInstance(GalvoriaPdfDocument, new FileStream(sfd.FileName, FileMode.Create));
                     GalvoriaPdfDocument.Open();
 
                     iTextSharp.text.Image iTextImage = iTextSharp.text.Image.GetInstance(imageJpeg);
                     GalvoriaPdfDocument.Add(iTextImage);
                     GalvoriaPdfDocument.Close();
                     // The saved PDF opens in the default viewer.
-                    Process.Start(sfdStrenost.FileName);
+                    Process.Start(sfd.FileName);
                 }
                 // The temporary JPEG is deleted whether the user saved or cancelled.
                 File.Delete(imageJpeg);

@@ -146,26 +146,26 @@ namespace Galvoria
                 {
                     // Bar count, diameters and number of cuts are truncated to int here.
                     // Fractional values from the selection forms lose their decimals.
-                    using FaktorDjelotvornostiOvijanja faktorDjelotovrnostiOvijanja = new FaktorDjelotvornostiOvijanja(sirinaPresjekaBw, (int)brojSipkiAs1, (int)odabranProfilAs1, duljinaKritZoneLcr, (int)reznosSpona, razmakSpona, (int)profilSpona, debljinaZastSlojaC, staticSpremljenoOvijanje);
-                    DialogResult result = faktorDjelotovrnostiOvijanja.ShowDialog();
+                    using FaktorDjelotvornostiOvijanja faktorDjelotvornostiOvijanja = new FaktorDjelotvornostiOvijanja(sirinaPresjekaBw, (int)brojSipkiAs1, (int)odabranProfilAs1, duljinaKritZoneLcr, (int)reznosSpona, razmakSpona, (int)profilSpona, debljinaZastSlojaC, staticSpremljenoOvijanje);
+                    DialogResult result = faktorDjelotvornostiOvijanja.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        koefAlfaN = faktorDjelotovrnostiOvijanja.EC8vratiVrijednostAlfaN;
-                        koefAlfaS = faktorDjelotovrnostiOvijanja.EC8vratiVrijednostAlfaS;
-                        koefAlfa = faktorDjelotovrnostiOvijanja.EC8vratiVrijednostAlfa;
-                        reznostSponeKrit = faktorDjelotovrnostiOvijanja.EC8vratiVrijednostReznostUvjet;
-                        razmakSponeKrit = faktorDjelotovrnostiOvijanja.EC8vratiVrijednostRazmakUvjet;
-                        profilSponeKrit = faktorDjelotovrnostiOvijanja.EC8vratiVrijednostProfilUvjet;
-                        sirinaJezgreB0 = faktorDjelotovrnostiOvijanja.EC8vratiVrijednostB0;
+                        koefAlfaN = faktorDjelotvornostiOvijanja.EC8vratiVrijednostAlfaN;
+                        koefAlfaS = faktorDjelotvornostiOvijanja.EC8vratiVrijednostAlfaS;
+                        koefAlfa = faktorDjelotvornostiOvijanja.EC8vratiVrijednostAlfa;
+                        reznostSponeKrit = faktorDjelotvornostiOvijanja.EC8vratiVrijednostReznostUvjet;
+                        razmakSponeKrit = faktorDjelotvornostiOvijanja.EC8vratiVrijednostRazmakUvjet;
+                        profilSponeKrit = faktorDjelotvornostiOvijanja.EC8vratiVrijednostProfilUvjet;
+                        sirinaJezgreB0 = faktorDjelotvornostiOvijanja.EC8vratiVrijednostB0;
                         // The confinement choice is kept so the dialog reopens with it.
-                        staticSpremljenoOvijanje = faktorDjelotovrnostiOvijanja.staticSpremljenoOvijanje;
+                        staticSpremljenoOvijanje = faktorDjelotvornostiOvijanja.staticSpremljenoOvijanje;
 
-                        var DetaljiranjLokalneDuktilnostiM = new DetaljiranjeLokalneDuktilnostiM(sirinaPresjekaBw, visinaPresjekaLw, sirinaJezgreB0, svijetlaVisinaKataHs, ukupnaVisinaZidaHw, osnFaktorPonasanjaQ0, momentSavijanjaMed, momentNosivostiMrd, prviPeriodT1, periodTc, bezdimUzdSilaNiD, postotakArmVertArmRoV, cvrstocaCelikaFyd, cvrstocaBetonaFcd, epsilonSyd, reznostSponeKrit, razmakSponeKrit, profilSponeKrit, duljinaKritZoneLcr, brojEtazaN, koefAlfa);
+                        var detaljiranjeLokalneDuktilnosti = new DetaljiranjeLokalneDuktilnostiM(sirinaPresjekaBw, visinaPresjekaLw, sirinaJezgreB0, svijetlaVisinaKataHs, ukupnaVisinaZidaHw, osnFaktorPonasanjaQ0, momentSavijanjaMed, momentNosivostiMrd, prviPeriodT1, periodTc, bezdimUzdSilaNiD, postotakArmVertArmRoV, cvrstocaCelikaFyd, cvrstocaBetonaFcd, epsilonSyd, reznostSponeKrit, razmakSponeKrit, profilSponeKrit, duljinaKritZoneLcr, brojEtazaN, koefAlfa);
 
                         // The second part of the detailing must run after the first on the same
                         // object, because alphaWwd is read only after the first-half results
                         // exist.
-                        var detaljirajPrviHalf = DetaljiranjLokalneDuktilnostiM.DetaljiranjeLokDuktilnosti();
+                        var detaljirajPrviHalf = detaljiranjeLokalneDuktilnosti.DetaljiranjeLokDuktilnosti();
 
                         kriticnaVisinaHcr = detaljirajPrviHalf.Item1;
                         faktorDuktilnostiMiTheta = detaljirajPrviHalf.Item2;
@@ -175,7 +175,7 @@ namespace Galvoria
                         kriticnaDuljinaLcrKonacna = detaljirajPrviHalf.Item6;
                         omjerOvijenihSponaOmegaWd = detaljirajPrviHalf.Item7;
 
-                        var detaljirajDrugiHalf = DetaljiranjLokalneDuktilnostiM.NastavakDetaljiranjeLokDuktilnosti();
+                        var detaljirajDrugiHalf = detaljiranjeLokalneDuktilnosti.NastavakDetaljiranjeLokDuktilnosti();
 
                         alphaWwd = detaljirajDrugiHalf.Item1;
 

@@ -112,11 +112,11 @@ namespace Galvoria
         public double VrdmaxSpone()
         {
             double VRdmaxSpone;
-            double brojacUComplicatedFormuli = 1;
+            double alfaCw = 1;
             double alfaC = 0.6;
             double z = 0.9 * statVisPresD;
             // The angle is in degrees and turned into radians; at 45 degrees the tan sum is 2.
-            VRdmaxSpone = brojacUComplicatedFormuli * sirinaPresjekaB * z * alfaC * cvrstocaBetonaFcd / 10 / (Math.Tan(nagibDijagonalaTheta * Math.PI / 180) + 1 / Math.Tan(nagibDijagonalaTheta * Math.PI / 180));
+            VRdmaxSpone = alfaCw * sirinaPresjekaB * z * alfaC * cvrstocaBetonaFcd / 10 / (Math.Tan(nagibDijagonalaTheta * Math.PI / 180) + 1 / Math.Tan(nagibDijagonalaTheta * Math.PI / 180));
 
             return VRdmaxSpone;
         }

@@ -206,8 +206,8 @@ namespace Galvoria
                         // This needs epsilonC2 to be set first, which the line above does. With
                         // εc2 = 3.5 the factor is (10.5 − 2) / 10.5 ≈ 0.8095, so miSdCrtica ≈
                         // 0.688·ξ·ζ. For example, ξ = 0.3 and ζ = 0.9 give about 0.1858.
-                        double temPod = ((3 * epsilonC2 - 2) / (3 * epsilonC2));
-                        miSdCrtica = 0.85 * temPod * ksiRacunski * zetaRacunska;
+                        double alphaVRacunski = ((3 * epsilonC2 - 2) / (3 * epsilonC2));
+                        miSdCrtica = 0.85 * alphaVRacunski * ksiRacunski * zetaRacunska;
 
                         betonPokaziParametre();
                     }
@@ -253,8 +253,8 @@ namespace Galvoria
         {
             OdabirArmature.jeLiIzaslo = false;
             Hide();
-            Izbornik imeTestForm = new Izbornik();
-            imeTestForm.Show();
+            Izbornik izbornik = new Izbornik();
+            izbornik.Show();
         }
 
         private void btnPoprecnaArm_Click(object sender, EventArgs e)
@@ -262,42 +262,42 @@ namespace Galvoria
             try
 
             {
-                int getBetonIndex = cbKlasaBetona.SelectedIndex;
-                int getCelikIndex = cbKlasaCelika.SelectedIndex;
+                int indexBetona = cbKlasaBetona.SelectedIndex;
+                int indexCelika = cbKlasaCelika.SelectedIndex;
 
                 // The current shear state is passed in and taken back only when the dialog returns
                 // OK. A cancel keeps the earlier shear results.
-                using Proracun_na_poprecnu_silu imeTestForm = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaB, ukupnaArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, staticPoprecna, getBetonIndex, getCelikIndex);
-                DialogResult dr = imeTestForm.ShowDialog();
+                using Proracun_na_poprecnu_silu proracunPoprecneSile = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaB, ukupnaArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, staticPoprecna, indexBetona, indexCelika);
+                DialogResult dr = proracunPoprecneSile.ShowDialog();
 
                 if (dr == DialogResult.OK)
                 {
-                    usvojenProfil = imeTestForm.exUsvojenProfil;
-                    usvojenSw = imeTestForm.exUsvojenSw;
-                    usvojenaReznost = imeTestForm.exUsvojenaReznost;
+                    usvojenProfil = proracunPoprecneSile.exUsvojenProfil;
+                    usvojenSw = proracunPoprecneSile.exUsvojenSw;
+                    usvojenaReznost = proracunPoprecneSile.exUsvojenaReznost;
 
-                    poprecnaSilaVed = imeTestForm.exPoprecnaSilaVed;
-                    koefCrdc = imeTestForm.exKoefCrdc;
-                    koefK = imeTestForm.exKoefK;
-                    koefArmUzdArmRol = imeTestForm.exKoefArmUzdArmRol;
-                    povrsinaPresjekaAc = imeTestForm.exPovrsinaPresjekaAc;
-                    naprSigmaCp = imeTestForm.exNaprSigmaCp;
-                    koefNiMin = imeTestForm.exKoefNiMin;
-                    nosivostNaPopSiluVrdc1 = imeTestForm.exNosivostNaPopSiluVrdc1;
-                    nosivostNaPopSiluVrdc2 = imeTestForm.exNosivostNaPopSiluVrdc2;
-                    koefNi = imeTestForm.exKoefNi;
-                    nosivostNaPopSiluVrdMax = imeTestForm.exNosivostNaPopSiluVrdMax;
-                    omjerVrdMaxVed = imeTestForm.exOmjerVrdMaxVed;
-                    razmakSponaS = imeTestForm.exRazmakSponaS;
-                    maxRazmakVilicaIzVrdmax = imeTestForm.exMaxRazmakVilicaIzVrdmax;
-                    povPopArmAsw = imeTestForm.exPovPopArmAsw;
-                    vrdmaxSpone = imeTestForm.exVrdmaxSpone;
+                    poprecnaSilaVed = proracunPoprecneSile.exPoprecnaSilaVed;
+                    koefCrdc = proracunPoprecneSile.exKoefCrdc;
+                    koefK = proracunPoprecneSile.exKoefK;
+                    koefArmUzdArmRol = proracunPoprecneSile.exKoefArmUzdArmRol;
+                    povrsinaPresjekaAc = proracunPoprecneSile.exPovrsinaPresjekaAc;
+                    naprSigmaCp = proracunPoprecneSile.exNaprSigmaCp;
+                    koefNiMin = proracunPoprecneSile.exKoefNiMin;
+                    nosivostNaPopSiluVrdc1 = proracunPoprecneSile.exNosivostNaPopSiluVrdc1;
+                    nosivostNaPopSiluVrdc2 = proracunPoprecneSile.exNosivostNaPopSiluVrdc2;
+                    koefNi = proracunPoprecneSile.exKoefNi;
+                    nosivostNaPopSiluVrdMax = proracunPoprecneSile.exNosivostNaPopSiluVrdMax;
+                    omjerVrdMaxVed = proracunPoprecneSile.exOmjerVrdMaxVed;
+                    razmakSponaS = proracunPoprecneSile.exRazmakSponaS;
+                    maxRazmakVilicaIzVrdmax = proracunPoprecneSile.exMaxRazmakVilicaIzVrdmax;
+                    povPopArmAsw = proracunPoprecneSile.exPovPopArmAsw;
+                    vrdmaxSpone = proracunPoprecneSile.exVrdmaxSpone;
 
-                    nagibDijagonalaTheta = imeTestForm.exNagibDijagonalaTheta;
-                    nosivostNaPopSiluVrdc = imeTestForm.exNosivostNaPopSiluVrdc;
-                    roMin = imeTestForm.exRoMin;
+                    nagibDijagonalaTheta = proracunPoprecneSile.exNagibDijagonalaTheta;
+                    nosivostNaPopSiluVrdc = proracunPoprecneSile.exNosivostNaPopSiluVrdc;
+                    roMin = proracunPoprecneSile.exRoMin;
 
-                    staticPoprecna = imeTestForm.staticPoprecna;
+                    staticPoprecna = proracunPoprecneSile.staticPoprecna;
 
                     lblOdabranaPoprecnaArm.Text = "Odabrana poprečna armatura Asw = Φ" + usvojenProfil + "/" + usvojenSw + " - Reznost vilica (" + usvojenaReznost + ")";
                     lblOdabranaPoprecnaArm.Show();
@@ -328,29 +328,29 @@ namespace Galvoria
                     promjerSipkeFi = odabranProfilAs2;
 
 
-                using (Kontrola_Pukotina imeTestForm = new Kontrola_Pukotina(sirinaPresjekaB, tezisteVlacneZoneD1, zKrakSila,
+                using (Kontrola_Pukotina kontrolaPukotina = new Kontrola_Pukotina(sirinaPresjekaB, tezisteVlacneZoneD1, zKrakSila,
                     visinaPresjekaH, usvojeniAs1, promjerSipkeFi, usvojenProfil, betonIndex, staticPukotine))
                 {
-                    DialogResult dr = imeTestForm.ShowDialog();
+                    DialogResult dr = kontrolaPukotina.ShowDialog();
 
                     if (dr == DialogResult.OK)
                     {
-                        momentSavijanjaMedGSU = imeTestForm.exMomentGSU;
-                        koefKt = imeTestForm.exKoefKt;
-                        koefK1 = imeTestForm.exKoefK1;
-                        koefK2 = imeTestForm.exKoefK2;
-                        zastitniSlojC = imeTestForm.exZastitniSlojC;
-                        srednjaDefEpsilonSmICm = imeTestForm.exSrDefEpsilonSmICm;
-                        sigmaS = imeTestForm.exSigmaS;
-                        roPEff = imeTestForm.exRoPEff;
-                        alfaE = imeTestForm.exAlfaE;
-                        razmakPukotinaSrMax = imeTestForm.exRazmakPukSrMax;
-                        racunskaSirinaPukotineWk = imeTestForm.exRacSirPukWk;
+                        momentSavijanjaMedGSU = kontrolaPukotina.exMomentGSU;
+                        koefKt = kontrolaPukotina.exKoefKt;
+                        koefK1 = kontrolaPukotina.exKoefK1;
+                        koefK2 = kontrolaPukotina.exKoefK2;
+                        zastitniSlojC = kontrolaPukotina.exZastitniSlojC;
+                        srednjaDefEpsilonSmICm = kontrolaPukotina.exSrDefEpsilonSmICm;
+                        sigmaS = kontrolaPukotina.exSigmaS;
+                        roPEff = kontrolaPukotina.exRoPEff;
+                        alfaE = kontrolaPukotina.exAlfaE;
+                        razmakPukotinaSrMax = kontrolaPukotina.exRazmakPukSrMax;
+                        racunskaSirinaPukotineWk = kontrolaPukotina.exRacSirPukWk;
 
-                        modulElasBeton = imeTestForm.exModulElBeton;
-                        fctm = imeTestForm.exFctm;
+                        modulElasBeton = kontrolaPukotina.exModulElBeton;
+                        fctm = kontrolaPukotina.exFctm;
 
-                        staticPukotine = imeTestForm.staticPukotine;
+                        staticPukotine = kontrolaPukotina.staticPukotine;
                     }
                 }
 
@@ -374,13 +374,13 @@ namespace Galvoria
                     {
                         duljinaElementaL = System.Convert.ToDouble(txtDuljinaElementaL.Text);
 
-                        using (Kontrola_Progiba imeTestForm = new Kontrola_Progiba(sirinaPresjekaB, visinaPresjekaH, statVisinaPresjekaD, tezisteVlacneZoneD1, tezisteTlacneZoneD2, zKrakSila, modulElasticnostiCelika, usvojeniAs1, usvojeniAs2, cbKlasaBetona.SelectedIndex, duljinaElementaL, staticProgib, momentSavijanjaMedGSU))
+                        using (Kontrola_Progiba kontrolaProgiba = new Kontrola_Progiba(sirinaPresjekaB, visinaPresjekaH, statVisinaPresjekaD, tezisteVlacneZoneD1, tezisteTlacneZoneD2, zKrakSila, modulElasticnostiCelika, usvojeniAs1, usvojeniAs2, cbKlasaBetona.SelectedIndex, duljinaElementaL, staticProgib, momentSavijanjaMedGSU))
                         {
-                            DialogResult dr = imeTestForm.ShowDialog();
+                            DialogResult dr = kontrolaProgiba.ShowDialog();
 
                             if (dr == DialogResult.OK)
                             {
-                                staticProgib = imeTestForm.staticProgib;
+                                staticProgib = kontrolaProgiba.staticProgib;
                             }
                         }
                     }
@@ -416,14 +416,14 @@ namespace Galvoria
         {
             try
             {
-                using (OdabirArmature imeTestForm = new OdabirArmature(racunskiAs1, racunskiAs2))
+                using (OdabirArmature odabirArmature = new OdabirArmature(racunskiAs1, racunskiAs2))
                 {
-                    DialogResult dr = imeTestForm.ShowDialog();
+                    DialogResult dr = odabirArmature.ShowDialog();
                     if (dr == DialogResult.OK)
                     {
-                        usvojeniAs1 = imeTestForm.returnOdabranAs1;
-                        usvojeniAs2 = imeTestForm.returnOdabranAs2;
-                        usvojenaKonstrArm = imeTestForm.returnOdabranAscon;
+                        usvojeniAs1 = odabirArmature.returnOdabranAs1;
+                        usvojeniAs2 = odabirArmature.returnOdabranAs2;
+                        usvojenaKonstrArm = odabirArmature.returnOdabranAscon;
                         // The chosen area may fall short of the computed one by less than 0.02
                         // cm². The comparison is strict, so with a computed As1 of 5.00, a choice
                         // of 4.99 passes and 4.98 fails.
@@ -442,12 +442,12 @@ namespace Galvoria
 
 
 
-                            brojSipkiAs1 = imeTestForm.returnSipkeAs1;
-                            brojSipkiAs2 = imeTestForm.returnSipkeAs2;
-                            brojSipkiAscons = imeTestForm.returnSipkeAscon;
-                            odabranProfilAs1 = imeTestForm.returnPromjerAs1;
-                            odabranProfilAs2 = imeTestForm.returnPromjerAs2;
-                            odabranProfilAscons = imeTestForm.returnPromjerAscon;
+                            brojSipkiAs1 = odabirArmature.returnSipkeAs1;
+                            brojSipkiAs2 = odabirArmature.returnSipkeAs2;
+                            brojSipkiAscons = odabirArmature.returnSipkeAscon;
+                            odabranProfilAs1 = odabirArmature.returnPromjerAs1;
+                            odabranProfilAs2 = odabirArmature.returnPromjerAs2;
+                            odabranProfilAscons = odabirArmature.returnPromjerAscon;
 
                             minPostotakArmiranja = minPostotakArmiranjaRoMin * 100;
                             maxPostotakArmiranja = 4;
@@ -527,10 +527,10 @@ namespace Galvoria
                 // bar diameter (/20) minus the stirrup diameter (/10). For example, d1 = 5, Φ20
                 // and Φ10 stirrups give 5 − 1 − 1 = 3.
                 double zastitniSloj = tezisteVlacneZoneD1 - odabranProfilAs1 / 20 - usvojenProfil / 10;
-                using (CrtanjeArmature imeTestForm = new CrtanjeArmature(visinaPresjekaH, sirinaPresjekaB, zastitniSloj, odabranProfilAs1,
+                using (CrtanjeArmature crtanjeArmature = new CrtanjeArmature(visinaPresjekaH, sirinaPresjekaB, zastitniSloj, odabranProfilAs1,
                     odabranProfilAs2, odabranProfilAscons, brojSipkiAs1, brojSipkiAs2, brojSipkiAscons, usvojenProfil, usvojenSw, usvojenaReznost))
                 {
-                    DialogResult dr = imeTestForm.ShowDialog();
+                    DialogResult dr = crtanjeArmature.ShowDialog();
 
                     if (dr == DialogResult.OK)
                     {
@@ -539,7 +539,7 @@ namespace Galvoria
                         // shows nothing.
                         pbArmatura.BackgroundImage = Clipboard.GetImage();
                         pbArmatura.Show();
-                        staticSlika = imeTestForm.staticSlika;
+                        staticSlika = crtanjeArmature.staticSlika;
                     }
                 }
 
@@ -673,8 +673,8 @@ namespace Galvoria
         {
             // The new window gets the same element type. The current one is only minimized, so its
             // data stays open.
-            var imeTestForm = new Savijanje_sa_uzdužnom_silom(gredaIliStup);
-            imeTestForm.Show();
+            var noviProjekt = new Savijanje_sa_uzdužnom_silom(gredaIliStup);
+            noviProjekt.Show();
             WindowState = FormWindowState.Minimized;
 
         }

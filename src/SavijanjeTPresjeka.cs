@@ -559,13 +559,13 @@ namespace Galvoria
         {
             try
             {
-                int konstanta1 = cbKlasaBetona.SelectedIndex;
-                int konstanta2 = cbKlasaCelika.SelectedIndex;
+                int indexBetona = cbKlasaBetona.SelectedIndex;
+                int indexCelika = cbKlasaCelika.SelectedIndex;
 
                 // staticPoprecna goes into the dialog and comes back, so reopening the shear
                 // dialog receives the state it returned last time. The two indexes are positions
                 // in the order the constructor added the classes.
-                using Proracun_na_poprecnu_silu otvaranjeForme = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaBw, ukupnaArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, staticPoprecna, konstanta1, konstanta2);
+                using Proracun_na_poprecnu_silu otvaranjeForme = new Proracun_na_poprecnu_silu(statVisinaPresjekaD, sirinaPresjekaBw, ukupnaArmatura, uzduznaSilaNed, tezisteVlacneZoneD1, staticPoprecna, indexBetona, indexCelika);
 
                 DialogResult dialogResult = otvaranjeForme.ShowDialog();  //dialogResult uzima u obzir koje je dugme kliknuto u formi otvaranjeForme
                 if (dialogResult == DialogResult.OK || dialogResult == DialogResult.Cancel)  // provjera da li je kliknuto dugme OK ili Cancel
@@ -603,15 +603,14 @@ namespace Galvoria
         {
             try
             {
-                double maxProfilOdgusna;
+                double maxPromjerSipke;
                 // The crack check gets the larger of the As1 and As2 bar diameters.
                 if (odabranProfilAs1 >= odabranProfilAs2)
-                    maxProfilOdgusna = odabranProfilAs1;
+                    maxPromjerSipke = odabranProfilAs1;
                 else
-                    maxProfilOdgusna = odabranProfilAs2;
-                double krakSile = zKrakSila;
+                    maxPromjerSipke = odabranProfilAs2;
 
-                Kontrola_Pukotina otvaranjeForme = new Kontrola_Pukotina(sirinaPresjekaBw, tezisteVlacneZoneD1, krakSile, visinaPresjekaH, usvojeniAs1, maxProfilOdgusna, profilSpona, cbKlasaBetona.SelectedIndex, staticPukotine);
+                Kontrola_Pukotina otvaranjeForme = new Kontrola_Pukotina(sirinaPresjekaBw, tezisteVlacneZoneD1, zKrakSila, visinaPresjekaH, usvojeniAs1, maxPromjerSipke, profilSpona, cbKlasaBetona.SelectedIndex, staticPukotine);
 
                 using (otvaranjeForme)
                 {
@@ -843,17 +842,17 @@ namespace Galvoria
             //vrijednosti cijelog proracuna
 
             string odabranaDefArmature = ((KlasaDeformacijaArmature)cbDefArmature.SelectedItem)._DeformacijaArmature; //Uzima string odabranog elementa unutar klase
-            Double odrabanEpsilon = ((KlasaDeformacijaArmature)cbDefArmature.SelectedItem)._EpsilonCelika;
+            Double odabranEpsilon = ((KlasaDeformacijaArmature)cbDefArmature.SelectedItem)._EpsilonCelika;
             double odabranaMaxMiSdKlasa = ((KlasaDeformacijaArmature)cbDefArmature.SelectedItem)._MaxValueMiSd;
             TpresjekIzracunArmature Armatura = new TpresjekIzracunArmature(
               momentSavijanjaMedGSN, uzduznaSilaNed, visinaPresjekaH, visinaPojasaHf, sirinaPresjekaBw, sirinaPojasaBeff,
               tezisteVlacneZoneD1, tezisteTlacneZoneD2, cvrstocaBetonaFcd, cvrstocaCelikaFyd,
-              cvrstocaBetonaFck, izracunatiMiSd, statVisinaPresjekaD, odrabanEpsilon, odabranaMaxMiSdKlasa);
+              cvrstocaBetonaFck, izracunatiMiSd, statVisinaPresjekaD, odabranEpsilon, odabranaMaxMiSdKlasa);
 
             // Only strains 20, 10 and 5 are handled, compared after truncation to int. All three
             // branches run the same calculation. Any other value leaves z, x, εc2, As1, bi, ξ and
             // ζ from the previous run.
-            switch ((int)odrabanEpsilon)
+            switch ((int)odabranEpsilon)
             {
                 case 20:
                     var tupleCelik20 = Armatura.proracunArmaturaCelik();
@@ -904,10 +903,10 @@ namespace Galvoria
         //Racunska cvrstoća betona FCD
         {
             lblFck.Text = odabraniBeton;
-            double konstanta = 1.5;
+            double gamaC = 1.5;
             cvrstocaBetonaFck = Convert.ToDouble(lblFck.Text);
-            cvrstocaBetonaFcd = cvrstocaBetonaFck / konstanta;
-            lblGamaC.Text = konstanta.ToString();
+            cvrstocaBetonaFcd = cvrstocaBetonaFck / gamaC;
+            lblGamaC.Text = gamaC.ToString();
             lblFcd.Text = cvrstocaBetonaFcd.ToString("F2") + " MPa";
         }
 
@@ -920,11 +919,11 @@ namespace Galvoria
         //Racunska cvrstoca armature Fyd
         {
             lblFyk.Text = odabraniCelik;
-            double konstantaG = 1.15;
+            double gamaS = 1.15;
             modulElasticnostiCelika = 200000;
             double cvrstocaCelikaFyk = Convert.ToDouble(lblFyk.Text);
-            cvrstocaCelikaFyd = cvrstocaCelikaFyk / konstantaG;
-            lblGamaS.Text = konstantaG.ToString("F2");
+            cvrstocaCelikaFyd = cvrstocaCelikaFyk / gamaS;
+            lblGamaS.Text = gamaS.ToString("F2");
             lblModulElasticnosti.Text = modulElasticnostiCelika.ToString("F1") + " MPa";
             lblFyd.Text = cvrstocaCelikaFyd.ToString("F2") + " MPa";
         }
