@@ -74,9 +74,8 @@ namespace Galvoria
             epsilonCu2c = _epsilonCu2C();
             treciUvjetLcr = _kriticnaDuljinaLcr();
             uvjetSirineBw = _uvjetSirineBw();
-            // Item 4 of the tuple is verArmHrptaOmegaV, which is set inside _neutralnaOsXu on line
-            // 76, so the call order on lines 74-80 must be kept. Each step reads fields that the
-            // earlier steps set.
+            // Item 4 of the tuple is verArmHrptaOmegaV, which is set inside _neutralnaOsXu, so the
+            // call order above must be kept. Each step reads fields that the earlier steps set.
             return Tuple.Create(kriticnaVisinaHcr, faktorDuktilnostiMiTheta, neutralnaOsXu, verArmHrptaOmegaV, epsilonCu2c, treciUvjetLcr, omjerOvijenihSponaOmegaWd);
         }
         public Tuple<double> NastavakDetaljiranjeLokDuktilnosti()
@@ -193,8 +192,8 @@ namespace Galvoria
             {
                 if (sirinaPresjekaBc >= svijetlaVisinaHs * 100d / 10d)
                     return sirinaPresjekaBc;
-                // Hs times 10 is the same value as Hs * 100 / 10 on line 169, so the number shown
-                // matches the check.
+                // Hs times 10 is the same value as Hs * 100 / 10 in the check above, so the number
+                // shown matches the check.
                 return (int)MessageBox.Show("Potrebno povećanje širine rubnog elementa.Minimalna debljina je: " + (svijetlaVisinaHs * 10d).ToString("F2") + " cm", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Galvoria
 {
-    #region Calsses
+    #region Classes
 
     /// <summary>
     /// Glavni kod za proračun duktilnih zidova armiranobetonskih zgrada pomoću EC8.
